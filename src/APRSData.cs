@@ -1,123 +1,664 @@
 using System;
+
 namespace DRAVERIX
 {
     /// <summary>
-    /// Position-reporting and beacon settings kept as a flat set of values. No setter checks its
-    /// value, so ranges and agreement between related fields must be kept by whoever writes them.
-    /// For formatter-based serialization the private fields, not the properties, are what gets
-    /// written, so renaming or retyping a field changes how earlier saved data maps back onto this
-    /// class.
+    /// Holds the position-reporting settings. Each field initializer is the factory default, so a
+    /// newly constructed instance is the reset state. Setters store any value without range, null
+    /// or length checks. If saved with a formatter that honours [Serializable], it records private
+    /// field names, and field initializers do not run when an object is read back.
     /// </summary>
     [Serializable]
     public class APRSData
     {
-        private int cbB_AprsSwitch = 0;
-        private int cbB_GpsSwitch = 0;
-        private int cbB_LatitudeLongitudeUnit = 0;
-        private int cbB_SpeedUnit = 0;
-        private int cbB_DistanceUnit = 0;
-        private int cbB_AltitudeUnit = 0;
         /// <summary>
-        /// Unlike most settings here this one does not start at zero, so a new object is not the
-        /// same as one with every number cleared. CbB_RoutingSelect, CbB_DataTxDelay and
-        /// CbB_BeaconPopUpTime also start non-zero.
+        /// Most int settings default to 0. The exceptions are CbB_TimeZone (20), CbB_RoutingSelect
+        /// (1), CbB_DataTxDelay (7) and CbB_BeaconPopUpTime (1), and changing any of these changes
+        /// the reset state.
         /// </summary>
+        private int cbB_AprsSwitch = 0;
+
+        public int CbB_AprsSwitch
+        {
+            get
+            {
+                return cbB_AprsSwitch;
+            }
+            set
+            {
+                cbB_AprsSwitch = value;
+            }
+        }
+
+        private int cbB_GpsSwitch = 0;
+
+        public int CbB_GpsSwitch
+        {
+            get
+            {
+                return cbB_GpsSwitch;
+            }
+            set
+            {
+                cbB_GpsSwitch = value;
+            }
+        }
+
+        private int cbB_LatitudeLongitudeUnit = 0;
+
+        public int CbB_LatitudeLongitudeUnit
+        {
+            get
+            {
+                return cbB_LatitudeLongitudeUnit;
+            }
+            set
+            {
+                cbB_LatitudeLongitudeUnit = value;
+            }
+        }
+
+        private int cbB_SpeedUnit = 0;
+
+        public int CbB_SpeedUnit
+        {
+            get
+            {
+                return cbB_SpeedUnit;
+            }
+            set
+            {
+                cbB_SpeedUnit = value;
+            }
+        }
+
+        private int cbB_DistanceUnit = 0;
+
+        public int CbB_DistanceUnit
+        {
+            get
+            {
+                return cbB_DistanceUnit;
+            }
+            set
+            {
+                cbB_DistanceUnit = value;
+            }
+        }
+
+        private int cbB_AltitudeUnit = 0;
+
+        public int CbB_AltitudeUnit
+        {
+            get
+            {
+                return cbB_AltitudeUnit;
+            }
+            set
+            {
+                cbB_AltitudeUnit = value;
+            }
+        }
+
         private int cbB_TimeZone = 20;
+
+        public int CbB_TimeZone
+        {
+            get
+            {
+                return cbB_TimeZone;
+            }
+            set
+            {
+                cbB_TimeZone = value;
+            }
+        }
+
         /// <summary>
-        /// Latitude is held as a hemisphere value plus separate degree, minute and second parts.
-        /// The parts are unbounded decimals, so a minute or second of 60 or more is stored as given
-        /// and never carried into the next unit.
+        /// Latitude is split into a hemisphere selector and three decimal parts. Nothing here
+        /// checks ranges, so 75 minutes or 90.5 degrees is stored as given. Because the type is
+        /// decimal, fractional seconds stay exact: 12.34 stays 12.34.
         /// </summary>
         private int cbB_NorthSouthLatitude = 0;
-        private decimal nUD_LatitudeDegree = 0M;
-        private decimal nUD_LatitudeMinute = 0M;
-        private decimal nUD_LatitudeSecond = 0M;
+
+        public int CbB_NorthSouthLatitude
+        {
+            get
+            {
+                return cbB_NorthSouthLatitude;
+            }
+            set
+            {
+                cbB_NorthSouthLatitude = value;
+            }
+        }
+
+        private decimal nUD_LatitudeDegree = 0m;
+
+        public decimal NUD_LatitudeDegree
+        {
+            get
+            {
+                return nUD_LatitudeDegree;
+            }
+            set
+            {
+                nUD_LatitudeDegree = value;
+            }
+        }
+
+        private decimal nUD_LatitudeMinute = 0m;
+
+        public decimal NUD_LatitudeMinute
+        {
+            get
+            {
+                return nUD_LatitudeMinute;
+            }
+            set
+            {
+                nUD_LatitudeMinute = value;
+            }
+        }
+
+        private decimal nUD_LatitudeSecond = 0m;
+
+        public decimal NUD_LatitudeSecond
+        {
+            get
+            {
+                return nUD_LatitudeSecond;
+            }
+            set
+            {
+                nUD_LatitudeSecond = value;
+            }
+        }
+
         /// <summary>
-        /// Longitude uses the same split as latitude, with its own hemisphere value.
+        /// Longitude uses the same split as latitude: the hemisphere selector is here, followed by
+        /// degrees, minutes and seconds as unchecked decimals.
         /// </summary>
         private int cbB_EastWestLongitude = 0;
-        private decimal nUD_LongitudeDegree = 0M;
-        private decimal nUD_LongitudeMinute = 0M;
-        private decimal nUD_LongitudeSecond = 0M;
-        private decimal nUD_Altitude = 0M;
+
+        public int CbB_EastWestLongitude
+        {
+            get
+            {
+                return cbB_EastWestLongitude;
+            }
+            set
+            {
+                cbB_EastWestLongitude = value;
+            }
+        }
+
+        private decimal nUD_LongitudeDegree = 0m;
+
+        public decimal NUD_LongitudeDegree
+        {
+            get
+            {
+                return nUD_LongitudeDegree;
+            }
+            set
+            {
+                nUD_LongitudeDegree = value;
+            }
+        }
+
+        private decimal nUD_LongitudeMinute = 0m;
+
+        public decimal NUD_LongitudeMinute
+        {
+            get
+            {
+                return nUD_LongitudeMinute;
+            }
+            set
+            {
+                nUD_LongitudeMinute = value;
+            }
+        }
+
+        private decimal nUD_LongitudeSecond = 0m;
+
+        public decimal NUD_LongitudeSecond
+        {
+            get
+            {
+                return nUD_LongitudeSecond;
+            }
+            set
+            {
+                nUD_LongitudeSecond = value;
+            }
+        }
+
         /// <summary>
-        /// These text defaults mean a new object holds no null strings. The setters still accept
-        /// null, so after assignment or loading a reader cannot assume a value is present.
+        /// Altitude is a bare decimal. CbB_AltitudeUnit is held separately and is not applied to it
+        /// in this class.
+        /// </summary>
+        private decimal nUD_Altitude = 0m;
+
+        public decimal NUD_Altitude
+        {
+            get
+            {
+                return nUD_Altitude;
+            }
+            set
+            {
+                nUD_Altitude = value;
+            }
+        }
+
+        /// <summary>
+        /// The default call sign is "NOCALL". Any string is accepted, including null or empty, and
+        /// no length or character rule is enforced here.
         /// </summary>
         private string tB_CallSign = "NOCALL";
-        private int cbB_SSID = 0;
-        private int cbB_RoutingSelect = 1;
-        private int cbB_SiteType = 0;
-        private int cbB_RadioSymbol = 0;
-        private int cbB_UserDefinedIcon = 0;
-        private int cbB_AprsWorkingCH = 0;
-        private int cbB_AprsPriority = 0;
-        private int cbB_DataTxDelay = 7;
-        private int cbB_AprsCHMute = 0;
-        private int cbB_AprsDecodePromptTone = 0;
-        private int cbB_AprsRxAutoPopUp = 0;
-        private int cbB_BeaconTxType = 0;
-        private int cbB_TimedBeaconTime = 0;
-        private int cbB_MicEType = 0;
-        private int cbB_TncDataType = 0;
-        private int cbB_AprsForwardChannel = 0;
-        private int cbB_AprsForwardRouting = 0;
-        private int cbB_AprsWaitForward = 0;
+
+        public string TB_CallSign
+        {
+            get
+            {
+                return tB_CallSign;
+            }
+            set
+            {
+                tB_CallSign = value;
+            }
+        }
+
         /// <summary>
-        /// Each custom route keeps its name and its SSID in separate fields. The SSID is not part
-        /// of the string.
+        /// The SSID is kept apart from the call sign. Nothing here limits its range or joins the
+        /// two.
+        /// </summary>
+        private int cbB_SSID = 0;
+
+        public int CbB_SSID
+        {
+            get
+            {
+                return cbB_SSID;
+            }
+            set
+            {
+                cbB_SSID = value;
+            }
+        }
+
+        /// <summary>
+        /// Defaults to 1 rather than 0, so a reset state starts on the second choice of whatever
+        /// this value selects.
+        /// </summary>
+        private int cbB_RoutingSelect = 1;
+
+        public int CbB_RoutingSelect
+        {
+            get
+            {
+                return cbB_RoutingSelect;
+            }
+            set
+            {
+                cbB_RoutingSelect = value;
+            }
+        }
+
+        private int cbB_SiteType = 0;
+
+        public int CbB_SiteType
+        {
+            get
+            {
+                return cbB_SiteType;
+            }
+            set
+            {
+                cbB_SiteType = value;
+            }
+        }
+
+        private int cbB_RadioSymbol = 0;
+
+        public int CbB_RadioSymbol
+        {
+            get
+            {
+                return cbB_RadioSymbol;
+            }
+            set
+            {
+                cbB_RadioSymbol = value;
+            }
+        }
+
+        private int cbB_UserDefinedIcon = 0;
+
+        public int CbB_UserDefinedIcon
+        {
+            get
+            {
+                return cbB_UserDefinedIcon;
+            }
+            set
+            {
+                cbB_UserDefinedIcon = value;
+            }
+        }
+
+        private int cbB_AprsWorkingCH = 0;
+
+        public int CbB_AprsWorkingCH
+        {
+            get
+            {
+                return cbB_AprsWorkingCH;
+            }
+            set
+            {
+                cbB_AprsWorkingCH = value;
+            }
+        }
+
+        private int cbB_AprsPriority = 0;
+
+        public int CbB_AprsPriority
+        {
+            get
+            {
+                return cbB_AprsPriority;
+            }
+            set
+            {
+                cbB_AprsPriority = value;
+            }
+        }
+
+        /// <summary>
+        /// Defaults to 7. The value is stored as set and is not scaled or converted in this class.
+        /// </summary>
+        private int cbB_DataTxDelay = 7;
+
+        public int CbB_DataTxDelay
+        {
+            get
+            {
+                return cbB_DataTxDelay;
+            }
+            set
+            {
+                cbB_DataTxDelay = value;
+            }
+        }
+
+        private int cbB_AprsCHMute = 0;
+
+        public int CbB_AprsCHMute
+        {
+            get
+            {
+                return cbB_AprsCHMute;
+            }
+            set
+            {
+                cbB_AprsCHMute = value;
+            }
+        }
+
+        private int cbB_AprsDecodePromptTone = 0;
+
+        public int CbB_AprsDecodePromptTone
+        {
+            get
+            {
+                return cbB_AprsDecodePromptTone;
+            }
+            set
+            {
+                cbB_AprsDecodePromptTone = value;
+            }
+        }
+
+        private int cbB_AprsRxAutoPopUp = 0;
+
+        public int CbB_AprsRxAutoPopUp
+        {
+            get
+            {
+                return cbB_AprsRxAutoPopUp;
+            }
+            set
+            {
+                cbB_AprsRxAutoPopUp = value;
+            }
+        }
+
+        private int cbB_BeaconTxType = 0;
+
+        public int CbB_BeaconTxType
+        {
+            get
+            {
+                return cbB_BeaconTxType;
+            }
+            set
+            {
+                cbB_BeaconTxType = value;
+            }
+        }
+
+        /// <summary>
+        /// A value of 0 is both the default and accepted; no minimum interval is enforced here.
+        /// </summary>
+        private int cbB_TimedBeaconTime = 0;
+
+        public int CbB_TimedBeaconTime
+        {
+            get
+            {
+                return cbB_TimedBeaconTime;
+            }
+            set
+            {
+                cbB_TimedBeaconTime = value;
+            }
+        }
+
+        private int cbB_MicEType = 0;
+
+        public int CbB_MicEType
+        {
+            get
+            {
+                return cbB_MicEType;
+            }
+            set
+            {
+                cbB_MicEType = value;
+            }
+        }
+
+        private int cbB_TncDataType = 0;
+
+        public int CbB_TncDataType
+        {
+            get
+            {
+                return cbB_TncDataType;
+            }
+            set
+            {
+                cbB_TncDataType = value;
+            }
+        }
+
+        private int cbB_AprsForwardChannel = 0;
+
+        public int CbB_AprsForwardChannel
+        {
+            get
+            {
+                return cbB_AprsForwardChannel;
+            }
+            set
+            {
+                cbB_AprsForwardChannel = value;
+            }
+        }
+
+        private int cbB_AprsForwardRouting = 0;
+
+        public int CbB_AprsForwardRouting
+        {
+            get
+            {
+                return cbB_AprsForwardRouting;
+            }
+            set
+            {
+                cbB_AprsForwardRouting = value;
+            }
+        }
+
+        private int cbB_AprsWaitForward = 0;
+
+        public int CbB_AprsWaitForward
+        {
+            get
+            {
+                return cbB_AprsWaitForward;
+            }
+            set
+            {
+                cbB_AprsWaitForward = value;
+            }
+        }
+
+        /// <summary>
+        /// The two custom routing entries default to "WIDE1" and "WIDE2", and each has its own SSID
+        /// field defaulting to 0. Name and SSID are stored separately and are never combined in
+        /// this class.
         /// </summary>
         private string tB_CustomRoutingOne = "WIDE1";
+
+        public string TB_CustomRoutingOne
+        {
+            get
+            {
+                return tB_CustomRoutingOne;
+            }
+            set
+            {
+                tB_CustomRoutingOne = value;
+            }
+        }
+
         private int cbB_CustomRoutingOneSSID = 0;
+
+        public int CbB_CustomRoutingOneSSID
+        {
+            get
+            {
+                return cbB_CustomRoutingOneSSID;
+            }
+            set
+            {
+                cbB_CustomRoutingOneSSID = value;
+            }
+        }
+
         private string tB_CustomRoutingTwo = "WIDE2";
+
+        public string TB_CustomRoutingTwo
+        {
+            get
+            {
+                return tB_CustomRoutingTwo;
+            }
+            set
+            {
+                tB_CustomRoutingTwo = value;
+            }
+        }
+
         private int cbB_CustomRoutingTwoSSID = 0;
+
+        public int CbB_CustomRoutingTwoSSID
+        {
+            get
+            {
+                return cbB_CustomRoutingTwoSSID;
+            }
+            set
+            {
+                cbB_CustomRoutingTwoSSID = value;
+            }
+        }
+
         private int cbB_SendCustomMessages = 0;
+
+        public int CbB_SendCustomMessages
+        {
+            get
+            {
+                return cbB_SendCustomMessages;
+            }
+            set
+            {
+                cbB_SendCustomMessages = value;
+            }
+        }
+
+        /// <summary>
+        /// The default text is "NOMESSAGES". It is stored whether or not CbB_SendCustomMessages is
+        /// set, since the two are not linked here.
+        /// </summary>
         private string tB_CustomMessages = "NOMESSAGES";
+
+        public string TB_CustomMessages
+        {
+            get
+            {
+                return tB_CustomMessages;
+            }
+            set
+            {
+                tB_CustomMessages = value;
+            }
+        }
+
         private int cbB_AprsTxDataReporting = 0;
+
+        public int CbB_AprsTxDataReporting
+        {
+            get
+            {
+                return cbB_AprsTxDataReporting;
+            }
+            set
+            {
+                cbB_AprsTxDataReporting = value;
+            }
+        }
+
+        /// <summary>
+        /// Defaults to 1 rather than 0.
+        /// </summary>
         private int cbB_BeaconPopUpTime = 1;
 
-        public int CbB_AprsSwitch { get => cbB_AprsSwitch; set => cbB_AprsSwitch = value; }
-        public int CbB_GpsSwitch { get => cbB_GpsSwitch; set => cbB_GpsSwitch = value; }
-        public int CbB_LatitudeLongitudeUnit { get => cbB_LatitudeLongitudeUnit; set => cbB_LatitudeLongitudeUnit = value; }
-        public int CbB_SpeedUnit { get => cbB_SpeedUnit; set => cbB_SpeedUnit = value; }
-        public int CbB_DistanceUnit { get => cbB_DistanceUnit; set => cbB_DistanceUnit = value; }
-        public int CbB_AltitudeUnit { get => cbB_AltitudeUnit; set => cbB_AltitudeUnit = value; }
-        public int CbB_TimeZone { get => cbB_TimeZone; set => cbB_TimeZone = value; }
-        public int CbB_NorthSouthLatitude { get => cbB_NorthSouthLatitude; set => cbB_NorthSouthLatitude = value; }
-        public decimal NUD_LatitudeDegree { get => nUD_LatitudeDegree; set => nUD_LatitudeDegree = value; }
-        public decimal NUD_LatitudeMinute { get => nUD_LatitudeMinute; set => nUD_LatitudeMinute = value; }
-        public decimal NUD_LatitudeSecond { get => nUD_LatitudeSecond; set => nUD_LatitudeSecond = value; }
-        public int CbB_EastWestLongitude { get => cbB_EastWestLongitude; set => cbB_EastWestLongitude = value; }
-        public decimal NUD_LongitudeDegree { get => nUD_LongitudeDegree; set => nUD_LongitudeDegree = value; }
-        public decimal NUD_LongitudeMinute { get => nUD_LongitudeMinute; set => nUD_LongitudeMinute = value; }
-        public decimal NUD_LongitudeSecond { get => nUD_LongitudeSecond; set => nUD_LongitudeSecond = value; }
-        public decimal NUD_Altitude { get => nUD_Altitude; set => nUD_Altitude = value; }
-        public string TB_CallSign { get => tB_CallSign; set => tB_CallSign = value; }
-        public int CbB_SSID { get => cbB_SSID; set => cbB_SSID = value; }
-        public int CbB_RoutingSelect { get => cbB_RoutingSelect; set => cbB_RoutingSelect = value; }
-        public int CbB_SiteType { get => cbB_SiteType; set => cbB_SiteType = value; }
-        public int CbB_RadioSymbol { get => cbB_RadioSymbol; set => cbB_RadioSymbol = value; }
-        public int CbB_UserDefinedIcon { get => cbB_UserDefinedIcon; set => cbB_UserDefinedIcon = value; }
-        public int CbB_AprsWorkingCH { get => cbB_AprsWorkingCH; set => cbB_AprsWorkingCH = value; }
-        public int CbB_AprsPriority { get => cbB_AprsPriority; set => cbB_AprsPriority = value; }
-        public int CbB_DataTxDelay { get => cbB_DataTxDelay; set => cbB_DataTxDelay = value; }
-        public int CbB_AprsCHMute { get => cbB_AprsCHMute; set => cbB_AprsCHMute = value; }
-        public int CbB_AprsDecodePromptTone { get => cbB_AprsDecodePromptTone; set => cbB_AprsDecodePromptTone = value; }
-        public int CbB_AprsRxAutoPopUp { get => cbB_AprsRxAutoPopUp; set => cbB_AprsRxAutoPopUp = value; }
-        public int CbB_BeaconTxType { get => cbB_BeaconTxType; set => cbB_BeaconTxType = value; }
-        public int CbB_TimedBeaconTime { get => cbB_TimedBeaconTime; set => cbB_TimedBeaconTime = value; }
-        public int CbB_MicEType { get => cbB_MicEType; set => cbB_MicEType = value; }
-        public int CbB_TncDataType { get => cbB_TncDataType; set => cbB_TncDataType = value; }
-        public int CbB_AprsForwardChannel { get => cbB_AprsForwardChannel; set => cbB_AprsForwardChannel = value; }
-        public int CbB_AprsForwardRouting { get => cbB_AprsForwardRouting; set => cbB_AprsForwardRouting = value; }
-        public int CbB_AprsWaitForward { get => cbB_AprsWaitForward; set => cbB_AprsWaitForward = value; }
-        public string TB_CustomRoutingOne { get => tB_CustomRoutingOne; set => tB_CustomRoutingOne = value; }
-        public int CbB_CustomRoutingOneSSID { get => cbB_CustomRoutingOneSSID; set => cbB_CustomRoutingOneSSID = value; }
-        public string TB_CustomRoutingTwo { get => tB_CustomRoutingTwo; set => tB_CustomRoutingTwo = value; }
-        public int CbB_CustomRoutingTwoSSID { get => cbB_CustomRoutingTwoSSID; set => cbB_CustomRoutingTwoSSID = value; }
-        public int CbB_SendCustomMessages { get => cbB_SendCustomMessages; set => cbB_SendCustomMessages = value; }
-        public string TB_CustomMessages { get => tB_CustomMessages; set => tB_CustomMessages = value; }
-        public int CbB_AprsTxDataReporting { get => cbB_AprsTxDataReporting; set => cbB_AprsTxDataReporting = value; }
-        public int CbB_BeaconPopUpTime { get => cbB_BeaconPopUpTime; set => cbB_BeaconPopUpTime = value; }
+        public int CbB_BeaconPopUpTime
+        {
+            get
+            {
+                return cbB_BeaconPopUpTime;
+            }
+            set
+            {
+                cbB_BeaconPopUpTime = value;
+            }
+        }
     }
 }

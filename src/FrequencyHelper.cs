@@ -7,6 +7,13 @@ namespace DRAVERIX
     public class FrequencyHelper
     {
         /// <summary>
+        /// 频率范围(MHz): 下限含, 上限不含. It covers the VHF band below 300 MHz, the default
+        /// VFO 400.125 MHz and the default scan range 400 to 470.
+        /// </summary>
+        public static int minFreq = 136;
+        public static int maxFreq = 480;
+
+        /// <summary>
         /// 频率状态
         /// </summary>
         public enum Enum_Freq_Status

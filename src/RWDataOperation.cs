@@ -131,7 +131,7 @@ namespace DRAVERIX
                 OPERATION_RESULT result = HandShake();
 
                 if (result == OPERATION_RESULT.AUTHOK)
-                    result = oP == OPERATION_TYPE.READ_RADIO ? 
+                    result = oP == OPERATION_TYPE.READ ? 
                         ReadRadioData() : WriteRadioData();
 
                 // The port is closed after a successful transfer and after a failed handshake
@@ -318,11 +318,11 @@ namespace DRAVERIX
                         timer.Stop();
                         flagTransmitting = false;
                         // Running out of retries in Step4 means the model code never matched or
-                        // never arrived, and this is reported as AUTHFAIL. Running out in any
-                        // other step is reported as DEVNOMATCH.
+                        // never arrived, and this is reported as MODELERR. Running out in any
+                        // other step is reported as TOOVER.
                         return
                             state == STATE.HandShakeStep4 ?
-                                OPERATION_RESULT.AUTHFAIL : OPERATION_RESULT.DEVNOMATCH;
+                                OPERATION_RESULT.MODELERR : OPERATION_RESULT.TOOVER;
                     }
                 }
             }
@@ -1060,11 +1060,11 @@ namespace DRAVERIX
             // The scan limits are little-endian 16-bit values, clamped to [minFreq, maxFreq - 1]
             // so that blank 0xffff data lands inside the allowed range.
             funConfigData.NUD_VfoScanRangeLow =
-                Math.Max((int)FreqHelper.minFreq,
-                    Math.Min((dat[0x0a] << 8 | dat[0x09]), (int)FreqHelper.maxFreq - 1));  //VFO扫描范围低  大于 vfo频率范围 低
+                Math.Max((int)FrequencyHelper.minFreq,
+                    Math.Min((dat[0x0a] << 8 | dat[0x09]), (int)FrequencyHelper.maxFreq - 1));  //VFO扫描范围低  大于 vfo频率范围 低
             funConfigData.NUD_VfoScanRangeHigh = 
-                Math.Max((int)FreqHelper.minFreq, 
-                    Math.Min((dat[0x0c] << 8 | dat[0x0b]), (int)FreqHelper.maxFreq - 1));  //VFO扫描范围高  大于 vfo频率范围 低
+                Math.Max((int)FrequencyHelper.minFreq, 
+                    Math.Min((dat[0x0c] << 8 | dat[0x0b]), (int)FrequencyHelper.maxFreq - 1));  //VFO扫描范围高  大于 vfo频率范围 低
         }
         
         /// <summary>

@@ -15,6 +15,7 @@ namespace DRAVERIX
         public DTMFData dtmfData = new DTMFData();
         public ModulationData modulationData = new ModulationData();
         public APRSData aprsData = new APRSData();
+        public ContactData contactData = new ContactData();
 
         public void SaveToFile(Stream s)
         {

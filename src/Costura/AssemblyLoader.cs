@@ -187,6 +187,11 @@ namespace Costura
             // symbolNames stays empty here, so these assemblies are always loaded without symbols.
             assemblyNames.Add("costura", "costura.costura.dll.compressed");
             assemblyNames.Add("devcomponents.dotnetbar2", "costura.devcomponents.dotnetbar2.dll.compressed");
+            assemblyNames.Add("system.buffers", "costura.system.buffers.dll.compressed");
+            assemblyNames.Add("system.memory", "costura.system.memory.dll.compressed");
+            assemblyNames.Add("system.numerics.vectors", "costura.system.numerics.vectors.dll.compressed");
+            assemblyNames.Add("system.resources.extensions", "costura.system.resources.extensions.dll.compressed");
+            assemblyNames.Add("system.runtime.compilerservices.unsafe", "costura.system.runtime.compilerservices.unsafe.dll.compressed");
         }
 
 		static int isAttached;

@@ -906,14 +906,14 @@ namespace DRAVERIX.View
                     {
                         // 2052 and 1028 select the simplified and traditional Chinese texts. Any
                         // other LCID gets the English text.
-                        if (FormMain.currentLCID == 2052)
+                        if (FormMain.curUiLCID == 2052)
                         {
                             MessageBox.Show("消息长度错误!已自动优化.\r\n"
                             + "消息长度限制:40个字符数以内.\r\n"
                             + "1个汉字等于2个字符,1个非汉字等于1个字符.", "提示",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        else if (FormMain.currentLCID == 1028)
+                        else if (FormMain.curUiLCID == 1028)
                         {
                             MessageBox.Show("消息長度錯誤!已自動優化.\r\n"
                             + "消息長度限製:40個字符數以內.\r\n"

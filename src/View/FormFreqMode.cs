@@ -282,12 +282,12 @@ namespace DRAVERIX.View
             string str = tB.Text;
             if (!string.IsNullOrEmpty(str))
             {
-                FreqHelper.EnumFreqStatus isHam = FreqHelper.CheckFreqFormatRange(str, FreqHelper.minFreq, true, FreqHelper.maxFreq, false);
-                if (isHam == FreqHelper.EnumFreqStatus.FreqOk)
+                FrequencyHelper.Enum_Freq_Status isHam = FrequencyHelper.CheckFreqFormat(str, FrequencyHelper.minFreq, true, FrequencyHelper.maxFreq, false);
+                if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
                 {
                     // Whatever AdjustFreq returns is reparsed with the invariant culture and fixed
                     // at five decimals, so 400.125 is shown as "400.12500".
-                    str = FreqHelper.AdjustFreq(str, 10);
+                    str = FrequencyHelper.AdjustFrequency(str, 10);
                     str = Math.Round(Convert.ToDouble(str, CultureInfo.InvariantCulture), 5).ToString("0.00000", CultureInfo.InvariantCulture);
                     tB.Text = str;
 
@@ -299,21 +299,21 @@ namespace DRAVERIX.View
                     if (tB.Name.Equals("tB_VFOB_RxFreq")) cbB_VFOB_FreqBand.SelectedIndex = idxFreqBand;
                     if (tB.Name.Equals("tB_VFOC_RxFreq")) cbB_VFOC_FreqBand.SelectedIndex = idxFreqBand;
                 }
-                else if (isHam == FreqHelper.EnumFreqStatus.FreqOutRange)
+                else if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
                 {
                     // 0x0804 and 0x0404 are the Windows LCIDs for Simplified and Traditional
                     // Chinese; any other value falls back to English.
-                    if (FormMain.currentLCID == 0x0804)
+                    if (FormMain.curUiLCID == 0x0804)
                     {
-                        MessageBox.Show(string.Format("频率数值错误!\r\n频率范围:{0}-{1}MHz", FreqHelper.minFreq, FreqHelper.maxFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format("频率数值错误!\r\n频率范围:{0}-{1}MHz", FrequencyHelper.minFreq, FrequencyHelper.maxFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 0x0404)
+                    else if (FormMain.curUiLCID == 0x0404)
                     {
-                        MessageBox.Show(string.Format("頻率數值錯誤!\r\n頻率範圍:{0}-{1}MHz", FreqHelper.minFreq, FreqHelper.maxFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format("頻率數值錯誤!\r\n頻率範圍:{0}-{1}MHz", FrequencyHelper.minFreq, FrequencyHelper.maxFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else
                     {
-                        MessageBox.Show(string.Format("Frequency value error!\r\nFrequency range: {0}-{1}MHz", FreqHelper.minFreq, FreqHelper.maxFreq), "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format("Frequency value error!\r\nFrequency range: {0}-{1}MHz", FrequencyHelper.minFreq, FrequencyHelper.maxFreq), "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
 
                     // Both out-of-range and malformed input restore the text from Enter instead of
@@ -322,11 +322,11 @@ namespace DRAVERIX.View
                 }
                 else
                 {
-                    if (FormMain.currentLCID == 0x0804)
+                    if (FormMain.curUiLCID == 0x0804)
                     {
                         MessageBox.Show("频率格式错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 0x0404)
+                    else if (FormMain.curUiLCID == 0x0404)
                     {
                         MessageBox.Show("頻率格式錯誤!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -409,11 +409,11 @@ namespace DRAVERIX.View
                         }
                         else
                         {
-                            if (FormMain.currentLCID == 0x0804)
+                            if (FormMain.curUiLCID == 0x0804)
                             {
                                 MessageBox.Show("亚音频格式或数值错误!\r\n非标模拟亚音频范围:60.0-260.0", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
-                            else if (FormMain.currentLCID == 0x0404)
+                            else if (FormMain.curUiLCID == 0x0404)
                             {
                                 MessageBox.Show("亞音頻格式或數值錯誤!\r\n非標模擬亞音頻範圍:60.0-260.0", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -427,11 +427,11 @@ namespace DRAVERIX.View
                     }
                     else
                     {
-                        if (FormMain.currentLCID == 0x0804)
+                        if (FormMain.curUiLCID == 0x0804)
                         {
                             MessageBox.Show("亚音频格式或数值错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        else if (FormMain.currentLCID == 0x0404)
+                        else if (FormMain.curUiLCID == 0x0404)
                         {
                             MessageBox.Show("亞音頻格式或數值錯誤!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -477,23 +477,23 @@ namespace DRAVERIX.View
             {
                 // The range comes from minOffsetFreq and maxOffsetFreq, which the error text below
                 // also shows, so changing them updates both.
-                FreqHelper.EnumFreqStatus isHam = FreqHelper.CheckFreqFormatRange(str, minOffsetFreq, true, maxOffsetFreq, false);
-                if (isHam == FreqHelper.EnumFreqStatus.FreqOk)
+                FrequencyHelper.Enum_Freq_Status isHam = FrequencyHelper.CheckFreqFormat(str, minOffsetFreq, true, maxOffsetFreq, false);
+                if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
                 {
                     // The result is fixed at four decimals with the integer part padded to three
                     // digits: 5 becomes "005.0000" and 0.6 becomes "000.6000". Values of 1000 or
                     // more simply print wider.
-                    str = FreqHelper.AdjustFreq(str, 500);
+                    str = FrequencyHelper.AdjustFrequency(str, 500);
                     str = Math.Round(Convert.ToDouble(str, CultureInfo.InvariantCulture), 4).ToString("000.0000", CultureInfo.InvariantCulture);
                     tB.Text = str;
                 }
-                else if (isHam == FreqHelper.EnumFreqStatus.FreqOutRange)
+                else if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
                 {
-                    if (FormMain.currentLCID == 0x0804)
+                    if (FormMain.curUiLCID == 0x0804)
                     {
                         MessageBox.Show(string.Format("频差数值错误!\r\n频差范围:{0}-{1}MHz", minOffsetFreq, maxOffsetFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 0x0404)
+                    else if (FormMain.curUiLCID == 0x0404)
                     {
                         MessageBox.Show(string.Format("頻差數值錯誤!\r\n頻差範圍:{0}-{1}MHz", minOffsetFreq, maxOffsetFreq), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -506,11 +506,11 @@ namespace DRAVERIX.View
                 }
                 else
                 {
-                    if (FormMain.currentLCID == 0x0804)
+                    if (FormMain.curUiLCID == 0x0804)
                     {
                         MessageBox.Show("频差格式错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 0x0404)
+                    else if (FormMain.curUiLCID == 0x0404)
                     {
                         MessageBox.Show("頻差格式錯誤!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

@@ -4,10 +4,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Keyboard;
 using DevComponents.Editors;
-using DRAVERIX.View.SubForm;
-using DRAVERIX.Define;
 using System;
 using System.Reflection;
 using System.Resources;
@@ -389,11 +386,11 @@ namespace DRAVERIX.View
 			this.TryToBingdingControl(this.cbB_RadioBacklight, "SelectedIndex", this.bufData, "CbB_RadioBacklight", 0);
 
 			//vfo scan range
-			nUD_VfoScanRangeLow.Minimum = FreqHelper.minFreq;
-			nUD_VfoScanRangeLow.Maximum = FreqHelper.maxFreq - 1;
+			nUD_VfoScanRangeLow.Minimum = FrequencyHelper.minFreq;
+			nUD_VfoScanRangeLow.Maximum = FrequencyHelper.maxFreq - 1;
 
-			nUD_VfoScanRangeHigh.Minimum = FreqHelper.minFreq;
-			nUD_VfoScanRangeHigh.Maximum = FreqHelper.maxFreq - 1;
+			nUD_VfoScanRangeHigh.Minimum = FrequencyHelper.minFreq;
+			nUD_VfoScanRangeHigh.Maximum = FrequencyHelper.maxFreq - 1;
 			// 400 and 470 are written only when binding fails. They must lie between minFreq and
 			// maxFreq - 1, or the retry throws as well.
 			this.TryToBingdingControl(this.nUD_VfoScanRangeLow, "Value", this.bufData, "NUD_VfoScanRangeLow", 400);

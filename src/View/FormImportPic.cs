@@ -112,13 +112,13 @@ namespace DRAVERIX.View
                     {
                         // Any LCID other than the two tested falls through to the English
                         // messages.
-                        if (FormMain.currentLCID == 2052)
+                        if (FormMain.curUiLCID == 2052)
                         {
                             MessageBox.Show("图片尺寸错误!" + "\r\n" + 
                                 "请使用尺寸" + Convert.ToString(pictureBox.Width) + "*" + Convert.ToString(pictureBox.Height) +
                                 "像素的图片.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
-                        else if (FormMain.currentLCID == 1028)
+                        else if (FormMain.curUiLCID == 1028)
                         {
                             MessageBox.Show("圖片尺寸錯誤!" + "\r\n" + 
                                 "請使用尺寸" + Convert.ToString(pictureBox.Width) + "*" + Convert.ToString(pictureBox.Height) +
@@ -133,12 +133,12 @@ namespace DRAVERIX.View
                     }
                     else if (image.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb)
                     {
-                        if (FormMain.currentLCID == 2052)
+                        if (FormMain.curUiLCID == 2052)
                         {
                             MessageBox.Show("图片格式错误!" + "\r\n" +
                                 "请使用24位位图的图片.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
-                        else if (FormMain.currentLCID == 1028)
+                        else if (FormMain.curUiLCID == 1028)
                         {
                             MessageBox.Show("圖片格式錯誤!" + "\r\n" +
                                 "請使用24位位圖的圖片.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -157,12 +157,12 @@ namespace DRAVERIX.View
                 }
                 catch (Exception)
                 {
-                    if (FormMain.currentLCID == 2052)
+                    if (FormMain.curUiLCID == 2052)
                     {
                         MessageBox.Show("图片打开失败!" + "\r\n" +
                             "数据文件不匹配或已损坏.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 1028)
+                    else if (FormMain.curUiLCID == 1028)
                     {
                         MessageBox.Show("圖片打開失敗!" + "\r\n" +
                             "數據文件不匹配或已損壞.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -220,11 +220,11 @@ namespace DRAVERIX.View
             // handled.
             if (flagBusy)
             {
-                if (FormMain.currentLCID == 2052)
+                if (FormMain.curUiLCID == 2052)
                 {
                     MessageBox.Show("通信繁忙!" + "\r\n" + "请等待当前通信完成.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else if (FormMain.currentLCID == 1028)
+                else if (FormMain.curUiLCID == 1028)
                 {
                     MessageBox.Show("通信繁忙!" + "\r\n" + "請等待當前通信完成.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -237,11 +237,11 @@ namespace DRAVERIX.View
 
             if (pictureBox.Image == null)
             {
-                if (FormMain.currentLCID == 2052)
+                if (FormMain.curUiLCID == 2052)
                 {
                     MessageBox.Show("图片未选择!" + "\r\n" + "请选择要导入的图片.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else if (FormMain.currentLCID == 1028)
+                else if (FormMain.curUiLCID == 1028)
                 {
                     MessageBox.Show("圖片未選擇!" + "\r\n" + "請選擇要導入的圖片.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -254,11 +254,11 @@ namespace DRAVERIX.View
 
             if (portName == "")
             {
-                if (FormMain.currentLCID == 2052)
+                if (FormMain.curUiLCID == 2052)
                 {
                     MessageBox.Show("端口未选择!" + "\r\n" + "请选择有效端口.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else if (FormMain.currentLCID == 1028)
+                else if (FormMain.curUiLCID == 1028)
                 {
                     MessageBox.Show("端口未選擇!" + "\r\n" + "請選擇有效端口.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -277,11 +277,11 @@ namespace DRAVERIX.View
                 // 端口打开失败
                 if (sP == null)
                 {
-                    if (FormMain.currentLCID == 2052)
+                    if (FormMain.curUiLCID == 2052)
                     {
                         MessageBox.Show("端口打开失败!" + "\r\n" + "请确认连接线路.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 1028)
+                    else if (FormMain.curUiLCID == 1028)
                     {
                         MessageBox.Show("端口打開失敗!" + "\r\n" + "請確認連接線路.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -309,11 +309,11 @@ namespace DRAVERIX.View
                 }
                 catch (Exception)
                 {
-                    if (FormMain.currentLCID == 2052)
+                    if (FormMain.curUiLCID == 2052)
                     {
                         MessageBox.Show("通信异常!" + "\r\n" + "请稍后重试或联系开发商.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    else if (FormMain.currentLCID == 1028)
+                    else if (FormMain.curUiLCID == 1028)
                     {
                         MessageBox.Show("通信異常!" + "\r\n" + "請稍後重試或聯系開發商.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -344,11 +344,11 @@ namespace DRAVERIX.View
 
             if (result)
             {
-                if (FormMain.currentLCID == 2052)
+                if (FormMain.curUiLCID == 2052)
                 {
                     MessageBox.Show(this.Text + "成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.None);
                 }
-                else if (FormMain.currentLCID == 1028)
+                else if (FormMain.curUiLCID == 1028)
                 {
                     MessageBox.Show(this.Text + "成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.None);
                 }
@@ -359,11 +359,11 @@ namespace DRAVERIX.View
             }
             else
             {
-                if (FormMain.currentLCID == 2052)
+                if (FormMain.curUiLCID == 2052)
                 {
                     MessageBox.Show(this.Text + "失败!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else if (FormMain.currentLCID == 1028)
+                else if (FormMain.curUiLCID == 1028)
                 {
                     MessageBox.Show(this.Text + "失敗!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
