@@ -87,39 +87,45 @@ namespace DRAVERIX.View
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = "Data file(*.dat)|*.dat|All files(*.*)|*.*";
-                if (dialog.ShowDialog(this) != DialogResult.OK)
+                if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    return;
+                    OpenFile(dialog.FileName);
                 }
-                RadioData data;
-                try
-                {
-                    using (FileStream stream = File.OpenRead(dialog.FileName))
-                    {
-                        data = RadioData.CreatObjFromFile(stream);
-                    }
-                }
-                catch (Exception)
-                {
-                    // A file that is not a data file, or holds a type the binder refuses, leaves
-                    // the data as it was.
-                    if (curUiLCID == 2052)
-                    {
-                        MessageBox.Show("文件打开失败!\r\n数据文件不匹配或已损坏.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                    else if (curUiLCID == 1028)
-                    {
-                        MessageBox.Show("文件打開失敗!\r\n數據文件不匹配或已損壞.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                    else
-                    {
-                        MessageBox.Show("File open failed!\r\nThe data file does not match or is corrupted.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                    return;
-                }
-                radioData = data;
-                LoadData();
             }
+        }
+
+        /// <summary>
+        /// 打开数据文件. A file that is not a data file, or holds a type the binder refuses, leaves
+        /// the data as it was and shows a message.
+        /// </summary>
+        public void OpenFile(string fileName)
+        {
+            RadioData data;
+            try
+            {
+                using (FileStream stream = File.OpenRead(fileName))
+                {
+                    data = RadioData.CreatObjFromFile(stream);
+                }
+            }
+            catch (Exception)
+            {
+                if (curUiLCID == 2052)
+                {
+                    MessageBox.Show("文件打开失败!\r\n数据文件不匹配或已损坏.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else if (curUiLCID == 1028)
+                {
+                    MessageBox.Show("文件打開失敗!\r\n數據文件不匹配或已損壞.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else
+                {
+                    MessageBox.Show("File open failed!\r\nThe data file does not match or is corrupted.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                return;
+            }
+            radioData = data;
+            LoadData();
         }
 
         private void SaveFile_Click(object sender, EventArgs e)
@@ -129,11 +135,19 @@ namespace DRAVERIX.View
                 dialog.Filter = "Data file(*.dat)|*.dat";
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    using (FileStream stream = File.Create(dialog.FileName))
-                    {
-                        radioData.SaveToFile(stream);
-                    }
+                    SaveFile(dialog.FileName);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 保存数据文件
+        /// </summary>
+        public void SaveFile(string fileName)
+        {
+            using (FileStream stream = File.Create(fileName))
+            {
+                radioData.SaveToFile(stream);
             }
         }
 

@@ -43,8 +43,7 @@ namespace DRAVERIX.Tests
         [Fact]
         public void AssemblyLoaderResolvesTheControlLibraryFromTheExe()
         {
-            Type loader = typeof(RadioData).Assembly.GetType("Costura.AssemblyLoader");
-            loader.GetMethod("Attach").Invoke(null, null);
+            Loader.Attach();
 
             Type grid = Type.GetType("DevComponents.DotNetBar.Controls.DataGridViewX, DevComponents.DotNetBar2");
 
