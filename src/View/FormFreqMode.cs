@@ -448,6 +448,9 @@ namespace DRAVERIX.View
             {
                 cB.Text = cbB_VFO_RxTxQT_StrOld;
             }
+            // Mono's ComboBox raises no TextChanged when its text is set back to the item it has
+            // selected, so the text shown is written to the data here.
+            cB.DataBindings["Text"].WriteValue();
         }
 
         private void tB_VFO_OffsetFreq_Enter(object sender, EventArgs e)
