@@ -13,7 +13,7 @@ namespace DRAVERIX.Tests
 
         public DataFileTests()
         {
-            Loader.Attach();
+            Ui.AttachLoader();
             FormMain.curUiLCID = 1033;
         }
 

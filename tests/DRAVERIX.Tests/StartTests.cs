@@ -43,7 +43,7 @@ namespace DRAVERIX.Tests
         [Fact]
         public void AssemblyLoaderResolvesTheControlLibraryFromTheExe()
         {
-            Loader.Attach();
+            Ui.AttachLoader();
 
             Type grid = Type.GetType("DevComponents.DotNetBar.Controls.DataGridViewX, DevComponents.DotNetBar2");
 
