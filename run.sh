@@ -1,0 +1,36 @@
+#!/usr/bin/env bash
+# Builds the program with its stand-ins, then either runs the tests under Xvfb (`./run.sh test`)
+# or starts the program beside the radio stand-in (`./run.sh start`).
+set -euo pipefail
+cd "$(dirname "$0")"
+
+# Mono opens a pseudo-terminal as a serial port only with this shim (see stubs/ptyshim).
+gcc -shared -fPIC -o stubs/ptyshim/ptyshim.so stubs/ptyshim/ptyshim.c -ldl
+export LD_PRELOAD="$PWD/stubs/ptyshim/ptyshim.so"
+
+case "${1:-}" in
+test)
+    xvfb-run -a dotnet test tests/DRAVERIX.Tests
+    ;;
+start)
+    dotnet build src
+    dotnet build stubs/RadioStandIn
+    # The exe runs alone in its folder: every library it needs is embedded in it.
+    mkdir -p out
+    cp src/bin/Debug/net48/DRAVERIX.exe out/
+    link=/dev/ttyUSB0
+    mono stubs/RadioStandIn/bin/Debug/net48/RadioStandIn.exe --link "$link" --memory out/radio-memory.bin &
+    radio=$!
+    trap 'kill $radio 2>/dev/null; rm -f "$link"' EXIT
+    for _ in $(seq 50); do [ -e "$link" ] && break; sleep 0.2; done
+    if [ -n "${DISPLAY:-}" ]; then
+        mono out/DRAVERIX.exe
+    else
+        xvfb-run -a -s "-screen 0 1280x1024x24" mono out/DRAVERIX.exe
+    fi
+    ;;
+*)
+    echo "usage: ./run.sh test|start" >&2
+    exit 2
+    ;;
+esac
