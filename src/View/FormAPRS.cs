@@ -672,7 +672,7 @@ namespace DRAVERIX.View
                     // accepts degrees 0–179 with minutes and seconds 0–59, or exactly 180 with
                     // zero minutes and seconds.
                     bool boolLongitude = Regex.IsMatch(CallSign,
-                        @"^(((([1]?[0-7]?[0-9])°([0-5]?[0-9])′([0-5]?[0-9])″))|(180°[0]?0′[0]?0″))([WE])$",
+                        @"^((((1[0-7][0-9]|[0-9]?[0-9])°([0-5]?[0-9])′([0-5]?[0-9])″))|(180°[0]?0′[0]?0″))([WE])$",
                         RegexOptions.IgnoreCase);
 
                     bufLatitudeLongitude = (boolLatitude && boolLongitude) ? strLatitudeLongitude : strLatitudeLongitudeMax;
