@@ -12,10 +12,10 @@ namespace DRAVERIX.Tests
         {
             using (FormMain main = new FormMain())
             {
-                FormAPRS form = Screens.OpenFromMenu<FormAPRS>(main, "APRS");
+                FormAPRS form = Ui.OpenFromMenu<FormAPRS>(main, "APRS");
 
-                Screens.Control<TextBox>(form, "tB_CallSign").Text = "AB1CD";
-                Screens.Control<ComboBox>(form, "cbB_SSID").SelectedIndex = 9;
+                Ui.Get<TextBox>(form, "tB_CallSign").Text = "AB1CD";
+                Ui.Get<ComboBox>(form, "cbB_SSID").SelectedIndex = 9;
 
                 Assert.True(form.Visible);
                 Assert.Equal("AB1CD", main.radioData.aprsData.TB_CallSign);
@@ -34,7 +34,7 @@ namespace DRAVERIX.Tests
             {
                 KeyPressEventArgs e = new KeyPressEventArgs(key);
 
-                Screens.Raise(form, handler, null, e);
+                Ui.Raise(form, handler, null, e);
 
                 Assert.Equal(entered, e.KeyChar);
                 Assert.Equal(swallowed, e.Handled);
@@ -51,10 +51,10 @@ namespace DRAVERIX.Tests
             using (FormAPRS form = new FormAPRS(data))
             {
                 form.Show();
-                TextBox textBox = Screens.Control<TextBox>(form, box);
+                TextBox textBox = Ui.Get<TextBox>(form, box);
                 textBox.Text = typed;
 
-                Screens.Raise(form, handler, textBox, System.EventArgs.Empty);
+                Ui.Raise(form, handler, textBox, System.EventArgs.Empty);
 
                 Assert.Equal(stored, textBox.Text);
                 Assert.Equal(stored, box == "tB_CallSign" ? data.TB_CallSign : data.TB_CustomRoutingTwo);
@@ -74,10 +74,10 @@ namespace DRAVERIX.Tests
             using (FormAPRS form = new FormAPRS(data))
             {
                 form.Show();
-                TextBox textBox = Screens.Control<TextBox>(form, "tB_CustomMessages");
+                TextBox textBox = Ui.Get<TextBox>(form, "tB_CustomMessages");
                 textBox.Text = typed;
 
-                List<string> boxes = MessageBoxes.Collect(() => Screens.Raise(form, "tB_CustomMessages_Leave", textBox, System.EventArgs.Empty));
+                List<string> boxes = MessageBoxes.Collect(() => Ui.Raise(form, "tB_CustomMessages_Leave", textBox, System.EventArgs.Empty));
 
                 Assert.Equal(count, System.Text.Encoding.GetEncoding("GB2312").GetByteCount(data.TB_CustomMessages));
                 Assert.Equal(typed.Trim().Substring(0, data.TB_CustomMessages.Length), data.TB_CustomMessages);
@@ -95,10 +95,10 @@ namespace DRAVERIX.Tests
             using (FormAPRS form = new FormAPRS(data))
             {
                 form.Show();
-                ComboBox icon = Screens.Control<ComboBox>(form, "cbB_UserDefinedIcon");
+                ComboBox icon = Ui.Get<ComboBox>(form, "cbB_UserDefinedIcon");
                 icon.Text = typed;
 
-                Screens.Raise(form, "cbB_UserDefinedIcon_Leave", icon, System.EventArgs.Empty);
+                Ui.Raise(form, "cbB_UserDefinedIcon_Leave", icon, System.EventArgs.Empty);
 
                 Assert.Equal(selected, icon.SelectedIndex);
                 Assert.Equal(selected, data.CbB_UserDefinedIcon);
@@ -124,10 +124,10 @@ namespace DRAVERIX.Tests
             using (FormAPRS form = new FormAPRS(data))
             {
                 form.Show();
-                Screens.Control<NumericUpDown>(form, "nUD_LatitudeDegree").Value = 90;
-                Screens.Control<NumericUpDown>(form, "nUD_LatitudeMinute").Value = 30;
+                Ui.Get<NumericUpDown>(form, "nUD_LatitudeDegree").Value = 90;
+                Ui.Get<NumericUpDown>(form, "nUD_LatitudeMinute").Value = 30;
 
-                Screens.Raise(form, "nUD_LatitudeLongitude_Leave", null, System.EventArgs.Empty);
+                Ui.Raise(form, "nUD_LatitudeLongitude_Leave", null, System.EventArgs.Empty);
 
                 Assert.Equal(new[] { 90m, 0m, 0m, 180m, 0m, 0m }, new[] { data.NUD_LatitudeDegree, data.NUD_LatitudeMinute, data.NUD_LatitudeSecond, data.NUD_LongitudeDegree, data.NUD_LongitudeMinute, data.NUD_LongitudeSecond });
                 Assert.Equal(1, data.CbB_EastWestLongitude);

@@ -8,7 +8,7 @@ namespace DRAVERIX.Tests
     {
         public FunConfigTests()
         {
-            Screens.AttachLoader();
+            Ui.AttachLoader();
         }
 
         [Fact]
@@ -16,10 +16,10 @@ namespace DRAVERIX.Tests
         {
             using (FormMain main = new FormMain())
             {
-                FormFunConfig form = Screens.OpenFromMenu<FormFunConfig>(main, "Functions");
+                FormFunConfig form = Ui.OpenFromMenu<FormFunConfig>(main, "Functions");
 
-                Screens.Control<ComboBox>(form, "cbB_SQL").SelectedIndex = 3;
-                Screens.Control<NumericUpDown>(form, "nUD_VfoScanRangeHigh").Value = 450;
+                Ui.Get<ComboBox>(form, "cbB_SQL").SelectedIndex = 3;
+                Ui.Get<NumericUpDown>(form, "nUD_VfoScanRangeHigh").Value = 450;
 
                 Assert.True(form.Visible);
                 Assert.Equal(3, main.radioData.funConfigData.CbB_SQL);
@@ -37,7 +37,7 @@ namespace DRAVERIX.Tests
 
                 Assert.Equal(0, data.CbB_SQL);
                 Assert.Equal(470, data.NUD_VfoScanRangeHigh);
-                Assert.Equal(470m, Screens.Control<NumericUpDown>(form, "nUD_VfoScanRangeHigh").Value);
+                Assert.Equal(470m, Ui.Get<NumericUpDown>(form, "nUD_VfoScanRangeHigh").Value);
             }
         }
 
@@ -54,7 +54,7 @@ namespace DRAVERIX.Tests
                 using (FormFunConfig form = new FormFunConfig(data))
                 {
                     form.Show();
-                    ComboBox key = Screens.Control<ComboBox>(form, "cbB_Key5L");
+                    ComboBox key = Ui.Get<ComboBox>(form, "cbB_Key5L");
 
                     key.SelectedIndex = 16;
 

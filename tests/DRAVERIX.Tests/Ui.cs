@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DRAVERIX.View;
 
 namespace DRAVERIX.Tests
 {
@@ -39,6 +41,18 @@ namespace DRAVERIX.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// Starts the main window and picks Edit > item, returning the screen it shows.
+        /// </summary>
+        public static T OpenFromMenu<T>(FormMain main, string item) where T : Form
+        {
+            main.Show();
+            ToolStripMenuItem edit = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Edit");
+            edit.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+            Application.DoEvents();
+            return main.OwnedForms.OfType<T>().Single();
         }
     }
 }
