@@ -334,6 +334,9 @@ namespace DRAVERIX.View
                 // failure leaves it unset.
                 if (this.Text == "读频" || this.Text == "讀頻" || this.Text == "Read Data")
                 {
+                    // Mono raises FormClosing as soon as DialogResult is set on a modal form, so the
+                    // dialog must already count as idle there or the close turns into a cancel.
+                    btn_Start.Enabled = true;
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
             }
