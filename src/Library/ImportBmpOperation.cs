@@ -194,6 +194,10 @@ namespace DRAVERIX.Library
             }
         }
 
+        /// <summary>
+        /// 导入的状态机: each step sends its frame, then Step_Receive1/2 take the reply and choose
+        /// the next step.
+        /// </summary>
         private bool ImportImage()
         {
             int rowBytes = widthImage * 2;
