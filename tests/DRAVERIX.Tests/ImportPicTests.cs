@@ -7,7 +7,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DRAVERIX.Library;
@@ -24,7 +23,7 @@ namespace DRAVERIX.Tests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private Process standIn;
+        private readonly StandIn standIn = new StandIn();
 
         public ImportPicTests()
         {
@@ -34,28 +33,8 @@ namespace DRAVERIX.Tests
 
         public void Dispose()
         {
-            if (standIn != null && !standIn.HasExited)
-            {
-                standIn.Kill();
-                standIn.WaitForExit();
-            }
-            standIn?.Dispose();
+            standIn.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        /// <summary>
-        /// Starts the stand-in (built beside the tests; the tests themselves may run from a shadow
-        /// copy) with its files in folder and returns its pty.
-        /// </summary>
-        private string StartStandIn()
-        {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RadioStandIn.exe");
-            standIn = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --memory \"" + Path.Combine(folder, "memory.bin") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            return standIn.StandardOutput.ReadLine();
         }
 
         private string SavePicture(int width, int height, PixelFormat format)
@@ -107,7 +86,7 @@ namespace DRAVERIX.Tests
         [Fact]
         public void ImportedPictureIsSavedByTheRadio()
         {
-            string pty = StartStandIn();
+            string pty = standIn.Start(Path.Combine(folder, "memory.bin"));
             string path = SavePicture(160, 128, PixelFormat.Format24bppRgb);
             using (FormImportPic form = new FormImportPic(pty))
             {
@@ -160,12 +139,6 @@ namespace DRAVERIX.Tests
             }
         }
 
-        [DllImport("libc")] private static extern int posix_openpt(int flags);
-        [DllImport("libc")] private static extern int grantpt(int fd);
-        [DllImport("libc")] private static extern int unlockpt(int fd);
-        [DllImport("libc")] private static extern IntPtr ptsname(int fd);
-        [DllImport("libc")] private static extern int close(int fd);
-
         [Theory]
         // The radio refuses a picture that is not its display's size.
         [InlineData(true)]
@@ -173,23 +146,10 @@ namespace DRAVERIX.Tests
         [InlineData(false)]
         public void ImportFailsWhenTheRadioRefusesOrIsSilent(bool radio)
         {
-            int master = -1;
-            string pty;
-            if (radio)
-            {
-                pty = StartStandIn();
-            }
-            else
-            {
-                master = posix_openpt(2 | 0x100);
-                grantpt(master);
-                unlockpt(master);
-                pty = Marshal.PtrToStringAnsi(ptsname(master));
-            }
-            SerialPort port = SerialPortHelper.ConfigOpenSerialPort(new SerialPort(), pty, 115200, 8, 0, 1);
+            string pty = radio ? standIn.Start(Path.Combine(folder, "memory.bin")) : standIn.Silent();
+            SerialPort port = StandIn.Open(pty);
             try
             {
-                Assert.True(port != null, "the pty did not open; is LD_PRELOAD set to stubs/ptyshim/ptyshim.so?");
                 using (Bitmap picture = new Bitmap(radio ? 128 : 160, 128, PixelFormat.Format24bppRgb))
                 {
                     Assert.False(new ImportBmpOperation(port, picture).Doit());
@@ -199,7 +159,6 @@ namespace DRAVERIX.Tests
             finally
             {
                 SerialPortHelper.CloseSerialPort(port);
-                close(master);
             }
         }
     }

@@ -1,12 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DRAVERIX.View;
 using Xunit;
@@ -20,7 +18,7 @@ namespace DRAVERIX.Tests
     /// </summary>
     public class RadioTests : IDisposable
     {
-        private Process standIn;
+        private readonly StandIn standIn = new StandIn();
         private readonly string memoryFile = Path.GetTempFileName();
 
         public RadioTests()
@@ -31,46 +29,19 @@ namespace DRAVERIX.Tests
 
         public void Dispose()
         {
-            if (standIn != null && !standIn.HasExited)
-            {
-                standIn.Kill();
-                standIn.WaitForExit();
-            }
-            standIn?.Dispose();
+            standIn.Dispose();
             File.Delete(memoryFile);
-        }
-
-        /// <summary>
-        /// Starts the stand-in and returns its pty, which the stand-in prints first.
-        /// </summary>
-        private string StartStandIn(params string[] args)
-        {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RadioStandIn.exe");
-            standIn = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --memory \"" + memoryFile + "\" " + string.Join(" ", args))
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            });
-            return standIn.StandardOutput.ReadLine() ?? throw new Exception(standIn.StandardError.ReadToEnd());
-        }
-
-        private static SerialPort Open(string portName)
-        {
-            SerialPort port = SerialPortHelper.ConfigOpenSerialPort(new SerialPort(), portName, 115200, 8, 0, 1);
-            Assert.True(port != null, portName + " did not open; is LD_PRELOAD set to stubs/ptyshim/ptyshim.so?");
-            return port;
         }
 
         private static OPERATION_RESULT Run(string portName, RadioData data, OPERATION_TYPE type)
         {
-            return new RWDataOperation(Open(portName), data, type).DoIt();
+            return new RWDataOperation(StandIn.Open(portName), data, type).DoIt();
         }
 
         [Fact]
         public void WrittenDataReadsBackFromTheRadio()
         {
-            string pty = StartStandIn();
+            string pty = standIn.Start(memoryFile);
             RadioData written = new RadioData();
             ChannelData channels = written.channelData;
             SetChannel(channels.ChannelList[0], "431.42500", "436.42500", "88.5", "D023N", "12ABCD", "中文名");
@@ -155,7 +126,7 @@ namespace DRAVERIX.Tests
         [Fact]
         public void ProgressDialogWritesAndReadsByItsTitle()
         {
-            string pty = StartStandIn();
+            string pty = standIn.Start(memoryFile);
             RadioData written = new RadioData();
             written.channelData.ChannelList[1].RxFreq = "438.50000";
             RadioData read = new RadioData();
@@ -265,39 +236,15 @@ namespace DRAVERIX.Tests
             }
         }
 
-        [DllImport("libc")] private static extern int posix_openpt(int flags);
-        [DllImport("libc")] private static extern int grantpt(int fd);
-        [DllImport("libc")] private static extern int unlockpt(int fd);
-        [DllImport("libc")] private static extern IntPtr ptsname(int fd);
-        [DllImport("libc")] private static extern int close(int fd);
-
         [Theory]
         [InlineData("XX-000", OPERATION_RESULT.MODELERR)]
         // No stand-in: a pty that nobody answers.
         [InlineData(null, OPERATION_RESULT.TOOVER)]
         public void HandshakeFailureIsReported(string model, OPERATION_RESULT expected)
         {
-            int master = -1;
-            string pty;
-            if (model != null)
-            {
-                pty = StartStandIn("--model", model);
-            }
-            else
-            {
-                master = posix_openpt(2 | 0x100);
-                grantpt(master);
-                unlockpt(master);
-                pty = Marshal.PtrToStringAnsi(ptsname(master));
-            }
-            try
-            {
-                Assert.Equal(expected, Run(pty, new RadioData(), OPERATION_TYPE.READ));
-            }
-            finally
-            {
-                close(master);
-            }
+            string pty = model != null ? standIn.Start(memoryFile, "--model", model) : standIn.Silent();
+
+            Assert.Equal(expected, Run(pty, new RadioData(), OPERATION_TYPE.READ));
         }
     }
 }
