@@ -13,7 +13,7 @@ test)
     xvfb-run -a dotnet test tests/DRAVERIX.Tests
     ;;
 start)
-    dotnet build src
+    # Building the stand-in builds the program it references too.
     dotnet build stubs/RadioStandIn
     # The exe runs alone in its folder: every library it needs is embedded in it.
     mkdir -p out
