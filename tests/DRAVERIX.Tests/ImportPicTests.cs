@@ -28,6 +28,13 @@ namespace DRAVERIX.Tests
         public ImportPicTests()
         {
             Directory.CreateDirectory(folder);
+            // Mono's file dialog opens in the folder it last used, kept in the user's settings, and
+            // falls back to the desktop folder when that one is gone; with no desktop folder either
+            // it stops on an error box. Its desktop folder here is an empty one: in a folder with
+            // pictures its thumbnail thread deadlocks with the Open button.
+            string desktop = Path.Combine(folder, "desktop");
+            Directory.CreateDirectory(desktop);
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
             FormMain.curUiLCID = 1033;
         }
 
@@ -63,11 +70,12 @@ namespace DRAVERIX.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    // Mono's file dialog is a form that keeps its FileDialog as owner.
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                    // Mono's file dialog is a form that keeps its FileDialog as owner. It is answered
+                    // on every tick while it is shown, since an answer given while it is still
+                    // loading can be lost.
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
                     if (dialog != null)
                     {
-                        timer.Stop();
                         object owner = dialog.GetType().GetField("owner", Private).GetValue(dialog);
                         ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = path;
                         ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
