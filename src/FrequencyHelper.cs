@@ -97,8 +97,8 @@ namespace DRAVERIX
             // Hz.
             newFrequency = Math.Round(System.Convert.ToDouble(newFrequency, CultureInfo.InvariantCulture), 6).ToString("0.000000", CultureInfo.InvariantCulture);
             int freq1 = int.Parse(newFrequency.Split('.')[0]);
-            int freq2 = int.Parse(System.Convert.ToString(System.Convert.ToDouble(("0." + newFrequency.Split('.')[1]), CultureInfo.InvariantCulture) * 1000000, CultureInfo.InvariantCulture));
-            int freqTmp = freq1 * 1000000 + freq2;
+            int freq2 = int.Parse(newFrequency.Split('.')[1]);
+            long freqTmp = freq1 * 1000000L + freq2;
             // Integer division truncates, so a positive value snaps down to a step multiple:
             // 438.123456 MHz with a 12500 Hz step gives 438123456 / 12500 = 35049, times 12500 =
             // 438112500.

@@ -125,7 +125,8 @@ namespace DRAVERIX
         public OPERATION_RESULT DoIt()
         {
             // Handshake and data transfer share one port and one timer. Any exception on the way
-            // is returned as EXCABORT instead of being thrown to the caller.
+            // is returned as EXCABORT instead of being thrown to the caller, with the timer
+            // stopped and the port closed.
             try
             {
                 OPERATION_RESULT result = HandShake();
@@ -141,6 +142,8 @@ namespace DRAVERIX
             }
             catch (Exception)
             {
+                timer.Stop();
+                sP.Close();
                 return OPERATION_RESULT.EXCABORT;
             }
         }
@@ -372,8 +375,6 @@ namespace DRAVERIX
                             // single Read returns a complete block.
                             if (sP.BytesToRead >= 4 + bufTxData[3])
                             {
-                                timer.Stop();
-                                resetRetryCount();
                                 sP.Read(bufRxData, 0, 4 + bufTxData[3]);
                                 if (enableEncrypt)
                                 {
@@ -405,9 +406,12 @@ namespace DRAVERIX
                                 }
                                 // The radio echoes the address in bytes 1–2. These were not XORed,
                                 // so they compare in clear against the request. A block for
-                                // another address is ignored.
+                                // another address is ignored, and the timer keeps running so the
+                                // request is sent again.
                                 if (bufRxData[1] == bufTxData[1] && bufRxData[2] == bufTxData[2])
                                 {
+                                    timer.Stop();
+                                    resetRetryCount();
                                     //接收到的存放每块128字节数据的块
                                     byte[][] tmpInfo = Array.ConvertAll(new byte[4], _ => Array.ConvertAll(new byte[32], __ => (byte)0x00));
 
@@ -430,7 +434,7 @@ namespace DRAVERIX
                                             {
                                                 if (channelNo < radioData.channelData.ChannelList.Length)
                                                     GetCHInfo_Parameter(
-                                                        radioData.channelData.ChannelList[channelNo++], tmpInfo[i]);
+                                                        ref radioData.channelData.ChannelList[channelNo++], tmpInfo[i]);
                                             }
                                         }
                                         else if (0x8000 <= eepAddr && eepAddr < 0x8080)
@@ -528,7 +532,7 @@ namespace DRAVERIX
                                         eepAddr += bufTxData[3];
                                         switch (eepAddr)
                                         {
-                                            case 0x7bc0:
+                                            case 0x7c00:
                                                 eepAddr = 0x8000;
                                                 break;
                                             case 0x8080:
@@ -604,7 +608,7 @@ namespace DRAVERIX
         /// </summary>
         /// <param name="channel"></param>
         /// <param name="dat"></param>
-        private void GetCHInfo_Parameter(Channel channel, byte[] dat)
+        private void GetCHInfo_Parameter(ref Channel channel, byte[] dat)
         {
             //信道内容全为0x00或0xff，则认为无信道
             if ((dat[0] == 0xff && dat[1] == 0xff && dat[2] == 0xff && dat[3] == 0xff) ||
@@ -725,7 +729,9 @@ namespace DRAVERIX
         /// <param name="dat"></param>
         private string GetCTCSS_HexToStr(byte[] dat)
         {
-            if (dat[0] != 0x00 && dat[0] != 0xff)
+            // Only 0x0000 and 0xffff are empty: a tone such as 76.7 (0x02ff) or 102.4 (0x0400) has
+            // a low byte of 0xff or 0x00.
+            if ((dat[0] != 0x00 || dat[1] != 0x00) && (dat[0] != 0xff || dat[1] != 0xff))
             {
                 int valQT = 0;
                 // The value is little-endian tenths of a hertz. For example, 0x85 0x03 gives
@@ -1659,7 +1665,7 @@ namespace DRAVERIX
                                         eepAddr += bufTxData[3];
                                         switch (eepAddr)
                                         {
-                                            case 0x7bc0:
+                                            case 0x7c00:
                                                 eepAddr = 0x8000;
                                                 break;
                                             case 0x8080:

@@ -952,10 +952,13 @@ namespace DRAVERIX.View
         /// </summary>
         private void FormAPRS_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the form, so the same instance and its bindings survive for the
-            // next showing.
-            Hide();
-            e.Cancel = true;
+            // A user's close only hides the form, so the same instance and its bindings survive for
+            // the next showing.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                Hide();
+                e.Cancel = true;
+            }
         }
     }
 }

@@ -385,10 +385,13 @@ namespace DRAVERIX.View
         /// </summary>
         private void FormContact_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the form so the same instance and its grid are reused.
+            // A user's close only hides the form so the same instance and its grid are reused.
             // VisibleChanged resets the current cell on the next show.
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         #region Windows Form Designer generated code

@@ -532,13 +532,16 @@ namespace DRAVERIX.View
         }
 
         /// <summary>
-        /// Every close is cancelled, so the instance, its bindings and bufData survive and the next
-        /// Show reuses them.
+        /// A user's close is cancelled, so the instance, its bindings and bufData survive and the
+        /// next Show reuses them; any other close reason closes it.
         /// </summary>
         private void FormFreqMode_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Hide(); // 隐藏窗口
-            e.Cancel = true; // 不关闭窗口
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide(); // 隐藏窗口
+                e.Cancel = true; // 不关闭窗口
+            }
         }
     }
 }

@@ -474,13 +474,16 @@ namespace DRAVERIX.View
 		}
 
 		/// <summary>
-		/// Closing is always cancelled and the form is only hidden. The instance, its bindings and
-		/// bufData therefore survive to be shown again, whatever the close reason.
+		/// A user's close is cancelled and the form is only hidden. The instance, its bindings and
+		/// bufData therefore survive to be shown again; any other close reason closes it.
 		/// </summary>
 		private void FormFunConfig_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			base.Hide();
-			e.Cancel = true;
+			if (e.CloseReason == CloseReason.UserClosing)
+			{
+				base.Hide();
+				e.Cancel = true;
+			}
 		}
 
 		protected override void Dispose(bool disposing)

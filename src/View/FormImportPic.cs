@@ -130,6 +130,7 @@ namespace DRAVERIX.View
                                 "Please use size " + Convert.ToString(pictureBox.Width) + "*" + Convert.ToString(pictureBox.Height) +
                                 "px picture.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        image.Dispose();
                     }
                     else if (image.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb)
                     {
@@ -148,9 +149,12 @@ namespace DRAVERIX.View
                             MessageBox.Show("Image format error!" + "\r\n" +
                                 "Please use a picture with 24bit bitmap.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        image.Dispose();
                     }
                     else
                     {
+                        // The picture shown before keeps its file open until it is disposed.
+                        pictureBox.Image?.Dispose();
                         pictureBox.Image = image;
                         pictureBox.Refresh();
                     }
@@ -406,7 +410,7 @@ namespace DRAVERIX.View
             {
                 // 线程挂起状态时调用Abort()，系统不会抛出ThreadAbortException，而且线程不会终止
                 // 解决方法: 线程挂起状态时，先调用Resume()，然后再调用Abort()
-                if (threadCommunication.ThreadState == ThreadState.Suspended)
+                if ((threadCommunication.ThreadState & (ThreadState.Suspended | ThreadState.SuspendRequested)) != 0)
                 {
                     threadCommunication.Resume();
                 }

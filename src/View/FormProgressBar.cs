@@ -373,8 +373,9 @@ namespace DRAVERIX.View
             if ((threadRWData != null) && (threadRWData.IsAlive))
             {
                 // Thread.Abort throws ThreadStateException on a suspended thread, so it is resumed
-                // first.
-                if (threadRWData.ThreadState == System.Threading.ThreadState.Suspended)
+                // first. ThreadState is a set of flags: a thread suspended in a wait also has
+                // WaitSleepJoin, and one whose suspend is pending has SuspendRequested.
+                if ((threadRWData.ThreadState & (System.Threading.ThreadState.Suspended | System.Threading.ThreadState.SuspendRequested)) != 0)
                 {
                     threadRWData.Resume();
                 }
@@ -382,7 +383,7 @@ namespace DRAVERIX.View
             }
             if ((threadProgress != null) && (threadProgress.IsAlive))
             {
-                if (threadProgress.ThreadState == System.Threading.ThreadState.Suspended)
+                if ((threadProgress.ThreadState & (System.Threading.ThreadState.Suspended | System.Threading.ThreadState.SuspendRequested)) != 0)
                 {
                     threadProgress.Resume();
                 }

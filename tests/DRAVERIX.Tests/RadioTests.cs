@@ -5,6 +5,8 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DRAVERIX.View;
 using Xunit;
@@ -47,6 +49,8 @@ namespace DRAVERIX.Tests
             SetChannel(channels.ChannelList[0], "431.42500", "436.42500", "88.5", "D023N", "12ABCD", "中文名");
             // The last slot the radio holds (4 per block up to 0x7bc0).
             SetChannel(channels.ChannelList[987], "145.52500", "145.52500", "D754I", "254.1", "7FFFFF", "Last-CH");
+            // Typed tones whose low byte is 0xff (0x02ff) and 0x00 (0x0400).
+            SetChannel(channels.ChannelList[1], "146.52000", "146.52000", "76.7", "102.4", "", "");
             // Every tone the screens offer, each on a channel of its own.
             string[] tones = QtTables.QtTable;
             for (int i = 0; i < tones.Length; i++)
@@ -118,6 +122,8 @@ namespace DRAVERIX.Tests
 
             Assert.Equal(OPERATION_RESULT.COMMOK, Run(pty, written, OPERATION_TYPE.WRITE));
             RadioData read = new RadioData();
+            // An empty slot of the radio clears a channel that the data held before the read.
+            read.channelData.ChannelList[2].RxFreq = "146.52000";
             Assert.Equal(OPERATION_RESULT.COMMOK, Run(pty, read, OPERATION_TYPE.READ));
 
             AssertSame("radioData", written, read);
@@ -234,6 +240,24 @@ namespace DRAVERIX.Tests
             {
                 AssertSame(path + "." + property.Name, property.GetValue(expected), property.GetValue(actual));
             }
+        }
+
+        [Fact]
+        public void ReplyForAnotherBlockIsAskedForAgainUntilTheRetriesRunOut()
+        {
+            string pty = standIn.Silent();
+            Task<OPERATION_RESULT> read = Task.Run(() => Run(pty, new RadioData(), OPERATION_TYPE.READ));
+            // The test plays the radio through the handshake.
+            standIn.Answer(RWDataOperation.strHandShakeCode.Length, new byte[] { 0x06 });
+            standIn.Answer(1, new byte[16]);
+            standIn.Answer(1, Encoding.ASCII.GetBytes(RWDataOperation.strModelCode.PadRight(12, '\0')));
+            standIn.Answer(25, new byte[] { 0x06 });
+            // Asked for block 0x0000, it answers block 0x0080 (empty 0xff bytes, which the XOR
+            // leaves as they are), then falls silent.
+            standIn.Answer(4, new byte[] { 0x52, 0x00, 0x80, 0x80 }.Concat(Enumerable.Repeat((byte)0xff, 0x80)).ToArray());
+
+            Assert.True(read.Wait(15000), "the read still waits for a reply after a block for another address");
+            Assert.Equal(OPERATION_RESULT.TOOVER, read.Result);
         }
 
         [Theory]

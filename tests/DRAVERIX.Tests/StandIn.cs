@@ -44,6 +44,18 @@ namespace DRAVERIX.Tests
             return Marshal.PtrToStringAnsi(ptsname(master));
         }
 
+        /// <summary>
+        /// Plays the radio on the pty that Silent returned: takes count bytes, then sends reply.
+        /// </summary>
+        public void Answer(int count, byte[] reply)
+        {
+            byte[] received = new byte[1];
+            for (int i = 0; i < count; i += read(master, received, 1))
+            {
+            }
+            write(master, reply, reply.Length);
+        }
+
         public static SerialPort Open(string portName)
         {
             SerialPort port = SerialPortHelper.ConfigOpenSerialPort(new SerialPort(), portName, 115200, 8, 0, 1);
@@ -70,5 +82,7 @@ namespace DRAVERIX.Tests
         [DllImport("libc")] private static extern int unlockpt(int fd);
         [DllImport("libc")] private static extern IntPtr ptsname(int fd);
         [DllImport("libc")] private static extern int close(int fd);
+        [DllImport("libc")] private static extern int read(int fd, byte[] buffer, int count);
+        [DllImport("libc")] private static extern int write(int fd, byte[] buffer, int count);
     }
 }

@@ -41,6 +41,31 @@ namespace DRAVERIX.Tests
         }
 
         [Fact]
+        public void ExitClosesTheScreensThatTheirUserClosed()
+        {
+            Ui.AttachLoader();
+            FormMain main = new FormMain();
+            main.Show();
+            // Every screen of the Edit menu is shown, then closed by its user, which only hides it.
+            foreach (ToolStripItem item in main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Edit").DropDownItems)
+            {
+                item.PerformClick();
+            }
+            FormContact contacts = main.OwnedForms.OfType<FormContact>().Single();
+            Ui.PumpUntil(() => !Ui.Get<bool>(contacts, "isUpdatingDgv"));
+            foreach (Form screen in main.OwnedForms)
+            {
+                screen.Close();
+            }
+
+            Application.Exit();
+
+            Assert.Empty(Application.OpenForms);
+            // Exit ends with a quit message, which a loop of its own takes here.
+            Application.Run();
+        }
+
+        [Fact]
         public void AssemblyLoaderResolvesTheControlLibraryFromTheExe()
         {
             Ui.AttachLoader();
