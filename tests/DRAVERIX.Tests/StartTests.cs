@@ -51,6 +51,7 @@ namespace DRAVERIX.Tests
             {
                 item.PerformClick();
             }
+            // The contacts' delayed fill runs first, as it would before a user's close.
             FormContact contacts = main.OwnedForms.OfType<FormContact>().Single();
             Ui.PumpUntil(() => !Ui.Get<bool>(contacts, "isUpdatingDgv"));
             foreach (Form screen in main.OwnedForms)
