@@ -61,7 +61,7 @@ namespace DRAVERIX
         /// This is replaced by the first four ASCII bytes of the chosen symbol during the
         /// handshake. It stays at its initial value when encryption is off and no XOR runs.
         /// </summary>
-        private byte[] tblEncrySymbols = new byte[4];
+        private byte[] bufEncrySymbol = new byte[4];
         //加/解密 相关常量
         private bool enableEncrypt = true; //电台需要加解密的标志
         
@@ -259,7 +259,7 @@ namespace DRAVERIX
                                         // locate the same symbol from the frame. The rolling XOR
                                         // uses only the first four ASCII bytes (k runs 0–3), so
                                         // every entry needs at least four characters.
-                                        tblEncrySymbols = Encoding.ASCII.GetBytes(tblEncrySymbol[bufTxData[4 + indexEncrySymbol]]);
+                                        bufEncrySymbol = Encoding.ASCII.GetBytes(tblEncrySymbol[bufTxData[4 + indexEncrySymbol]]);
                                         sP.Write(bufTxData, 0, bufTxData.Length);
                                     }
                                     resetRetryCount();
@@ -388,14 +388,14 @@ namespace DRAVERIX
                                         // decodes what the write side encodes, and empty 0x00/0xff
                                         // bytes cross the link unchanged.
                                         if (!(
-                                            (tblEncrySymbols[k] == ' ') ||  //加密符号中有空格，不做运算
+                                            (bufEncrySymbol[k] == ' ') ||  //加密符号中有空格，不做运算
                                             (bufRxData[i] == 0x00) ||       //内容是空格的，不做运算
                                             (bufRxData[i] == 0xff) ||       //内容是空格的，不做运算
-                                            (bufRxData[i] == tblEncrySymbols[k]) ||     //内容和加密符相同，不做运算
-                                            (bufRxData[i] == (tblEncrySymbols[k] ^ 0xff)    //内容为原数值
+                                            (bufRxData[i] == bufEncrySymbol[k]) ||     //内容和加密符相同，不做运算
+                                            (bufRxData[i] == (bufEncrySymbol[k] ^ 0xff)    //内容为原数值
                                         )))
                                         {
-                                            bufRxData[i] ^= tblEncrySymbols[k];
+                                            bufRxData[i] ^= bufEncrySymbol[k];
                                         }
                                         // k advances for every payload byte, including skipped
                                         // ones, so byte 4 + n always uses key byte n % 4. This
@@ -733,10 +733,9 @@ namespace DRAVERIX
             // a low byte of 0xff or 0x00.
             if ((dat[0] != 0x00 || dat[1] != 0x00) && (dat[0] != 0xff || dat[1] != 0xff))
             {
-                int valQT = 0;
                 // The value is little-endian tenths of a hertz. For example, 0x85 0x03 gives
                 // 0x0385 = 901, shown as "90.1".
-                valQT = (dat[1] << 8) + dat[0];
+                int valQT = (dat[1] << 8) + dat[0];
                 string strQT = Convert.ToString(valQT);
                 strQT = strQT.Insert(strQT.Length - 1, ".");
                 return strQT;
@@ -758,8 +757,7 @@ namespace DRAVERIX
             }
             else
             {
-                string strDQT = QtTables.DcsTable[dat[0] - 0x01];
-                return strDQT;
+                return QtTables.DcsTable[dat[0] - 0x01];
             }
         }
 
@@ -850,7 +848,6 @@ namespace DRAVERIX
         private string GetZoneName_HexToStr(byte[] dat, int offset)
         {
             int valNameLen = 0;
-            string strName;
             for (int i = 0; i < 12; i++)
             {
                 if (dat[offset + i] == 0x00 || dat[offset + i] == 0xff)
@@ -862,9 +859,8 @@ namespace DRAVERIX
                     valNameLen++;
                 }
             }
-            strName =
+            return
                 Encoding.GetEncoding("GB2312").GetString(dat, offset, valNameLen).Replace("\0", "").Trim();
-            return strName;
         }
 
         //解读VFO
@@ -1066,11 +1062,11 @@ namespace DRAVERIX
             // The scan limits are little-endian 16-bit values, clamped to [minFreq, maxFreq - 1]
             // so that blank 0xffff data lands inside the allowed range.
             funConfigData.NUD_VfoScanRangeLow =
-                Math.Max((int)FrequencyHelper.minFreq,
-                    Math.Min((dat[0x0a] << 8 | dat[0x09]), (int)FrequencyHelper.maxFreq - 1));  //VFO扫描范围低  大于 vfo频率范围 低
+                Math.Max(FrequencyHelper.minFreq,
+                    Math.Min((dat[0x0a] << 8 | dat[0x09]), FrequencyHelper.maxFreq - 1));  //VFO扫描范围低  大于 vfo频率范围 低
             funConfigData.NUD_VfoScanRangeHigh = 
-                Math.Max((int)FrequencyHelper.minFreq, 
-                    Math.Min((dat[0x0c] << 8 | dat[0x0b]), (int)FrequencyHelper.maxFreq - 1));  //VFO扫描范围高  大于 vfo频率范围 低
+                Math.Max(FrequencyHelper.minFreq, 
+                    Math.Min((dat[0x0c] << 8 | dat[0x0b]), FrequencyHelper.maxFreq - 1));  //VFO扫描范围高  大于 vfo频率范围 低
         }
         
         /// <summary>
@@ -1175,8 +1171,7 @@ namespace DRAVERIX
                 int tmpFmFreq = GetModulationCHFreq_HexToStr(dat, i * 2);
                 // When minFMFreq * 100 is 6400, the stored value is used as is. Otherwise it is
                 // multiplied by 10, so raw 8750 becomes 87500.
-                int tmpFmSkip = FormModulation.minFMFreq * 100 == 6400? tmpFmFreq : tmpFmFreq * 10;
-                modulationData.ModulationChannels[i].FMFreq = tmpFmSkip;
+                modulationData.ModulationChannels[i].FMFreq = FormModulation.minFMFreq * 100 == 6400? tmpFmFreq : tmpFmFreq * 10;
             }
             // An empty first FM channel is given minFMFreq * 100, so channel 0 is never 0 after a
             // read.
@@ -1286,7 +1281,6 @@ namespace DRAVERIX
         private string GetModulationCHName_HexToStr(byte[] dat, int offset)
         {
             int valNameLen = 0;
-            string res;
             for (int i = 0; i < 12; i++)
             {
                 if (dat[offset + i] == 0x00 || dat[offset + i] == 0xff)
@@ -1298,11 +1292,10 @@ namespace DRAVERIX
                     valNameLen++;
                 }
             }
-            res = Encoding.GetEncoding("GB2312").GetString(
+            return Encoding.GetEncoding("GB2312").GetString(
                 dat,
                 offset,
                 valNameLen).Replace("\0", "").Trim();
-            return res;
         }
 
         //APRS
@@ -1379,7 +1372,6 @@ namespace DRAVERIX
 		//呼号
 		private string GetCallSign_HexToStr(byte[] dat, int offset)
         {
-            string res = "";
             int valLen = 0;
             for (int i = 0; i < 6; i++)
             {
@@ -1394,14 +1386,12 @@ namespace DRAVERIX
                     valLen++;
                 }
             }
-            res = Encoding.ASCII.GetString(dat, offset, valLen).Replace("\0", "").Trim();
-            return res;
+            return Encoding.ASCII.GetString(dat, offset, valLen).Replace("\0", "").Trim();
         }
 
         //自定义路由
         private string GetCustomRouting_HexToStr(byte[] dat, int offset)
         {
-            string res = "";
             int valLen = 0;
             for (int i = 0; i < 6; i++)
             {
@@ -1414,14 +1404,13 @@ namespace DRAVERIX
                     valLen++;
                 }
             }
-            res = Encoding.ASCII.GetString(dat, offset, valLen).Replace("\0", "").Trim();
-            return res;
+            return Encoding.ASCII.GetString(dat, offset, valLen).Replace("\0", "").Trim();
         }
 
         //自定义消息
         private string GetCustomMessages_HexToStr(byte[] dat, int offset)
         {
-            int valLen = 0; string res;
+            int valLen = 0;
             for (int i = 0; i < 40; i++)
             {
                 // The custom message is up to 40 GB2312 bytes at 0x4f–0x76 and ends at the first
@@ -1435,9 +1424,8 @@ namespace DRAVERIX
                     valLen++;
                 }
             }
-            res =
+            return
                 Encoding.GetEncoding("GB2312").GetString(dat, offset, valLen).Replace("\0", "").Trim();
-            return res;
         }
         
         #region 写数据相关     
@@ -1624,14 +1612,14 @@ namespace DRAVERIX
                                     // The radio undoes it with the same four-byte key, and any
                                     // change on one side only would corrupt every block.
                                     if (!(
-                                            (tblEncrySymbols[k] == ' ') ||  //加密符号中有空格，不做运算
+                                            (bufEncrySymbol[k] == ' ') ||  //加密符号中有空格，不做运算
                                             (bufTxData[i] == 0x00) ||       //内容是空格的，不做运算
                                             (bufTxData[i] == 0xff) ||       //内容是空格的，不做运算
-                                            (bufTxData[i] == tblEncrySymbols[k]) ||     //内容和加密符相同，不做运算
-                                            (bufTxData[i] == (tblEncrySymbols[k] ^ 0xff)    //内容为原数值
+                                            (bufTxData[i] == bufEncrySymbol[k]) ||     //内容和加密符相同，不做运算
+                                            (bufTxData[i] == (bufEncrySymbol[k] ^ 0xff)    //内容为原数值
                                    )))
                                     {
-                                        bufTxData[i] ^= tblEncrySymbols[k];
+                                        bufTxData[i] ^= bufEncrySymbol[k];
                                     }
                                     k = ++k < 4 ? k : 0;
                                 }
@@ -1801,12 +1789,10 @@ namespace DRAVERIX
         /// </summary>
         private void SetQTInfo_StrToHex(Channel channel, byte[] buf)
         {
-            byte[] rxQT = new byte[2];
-            byte[] txQT = new byte[2];
-            rxQT = SetSubaudio_StrToHex(channel.RxQT);
+            byte[] rxQT = SetSubaudio_StrToHex(channel.RxQT);
             buf[8] = rxQT[0];
             buf[9] = rxQT[1];
-            txQT = SetSubaudio_StrToHex(channel.TxQT);
+            byte[] txQT = SetSubaudio_StrToHex(channel.TxQT);
             buf[10] = txQT[0];
             buf[11] = txQT[1];
         }
@@ -1842,8 +1828,7 @@ namespace DRAVERIX
                     // digit. For example, "88.5" becomes "885" = 0x0375, stored as 0x75 0x03.
                     int tmpSrtDataLen = strDat.Length - 2;
                     strDat = strDat.Remove(tmpSrtDataLen, 1);
-                    int valSubaudio = 0;
-                    valSubaudio = Int32.Parse(strDat);
+                    int valSubaudio = Int32.Parse(strDat);
                     byte val0_7 = (byte)(valSubaudio);
                     byte val8_15 = (byte)((valSubaudio & 0xff00) >> 8);
                     res[0] = val0_7;
@@ -2005,14 +1990,13 @@ namespace DRAVERIX
         /// <param name="txQT"></param>
         private void SetVFOQT_StrToHex(string rxQT, string txQT, byte[] buf)
         {
-            byte[] strQT = new byte[2];
-            strQT = SetSubaudio_StrToHex(rxQT);
-            buf[8] = strQT[0];
-            buf[9] = strQT[1];
+            byte[] bufQT = SetSubaudio_StrToHex(rxQT);
+            buf[8] = bufQT[0];
+            buf[9] = bufQT[1];
 
-            strQT = SetSubaudio_StrToHex(txQT);
-            buf[10] = strQT[0];
-            buf[11] = strQT[1];
+            bufQT = SetSubaudio_StrToHex(txQT);
+            buf[10] = bufQT[0];
+            buf[11] = bufQT[1];
         }
 
         /// <summary>
