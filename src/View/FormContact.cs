@@ -328,26 +328,26 @@ namespace DRAVERIX.View
                             }
                             else
                             {
-                                // n counts width units, n2 counts characters read so far.
+                                // width counts width units, charCount counts characters read so far.
                                 // Characters in U+4E00..U+9FFF count 2, all others count 1.
-                                int n = 0, n2 = 0;
+                                int width = 0, charCount = 0;
                                 foreach (char bufChar in bufValue3)
                                 {
                                     if (0x4e00 <= bufChar && bufChar <= 0x9FFF)
                                     {
-                                        n = n + 2;
+                                        width = width + 2;
                                     }
                                     else
                                     {
-                                        n = n + 1;
+                                        width = width + 1;
                                     }
-                                    n2++;
+                                    charCount++;
 
                                     // The character that pushes the width past 12 is cut along
                                     // with everything after it. For example, "ABCDEFGHIJK中"
                                     // reaches 13 at the 12th character, so only "ABCDEFGHIJK" is
                                     // kept. Six CJK characters (12 units) fit exactly.
-                                    if (n > 12)
+                                    if (width > 12)
                                     {
                                         //提示名称长度错误
                                         if (FormMain.curUiLCID == 0x0804)
@@ -362,7 +362,7 @@ namespace DRAVERIX.View
                                         {
                                             MessageBox.Show("Name length error! Automatically optimized.\r\nName length limit: within 12 digits.\r\n1 Chinese character is equal to 2 characters,\r\n1 non-Chinese character is equal to 1 character.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         }
-                                        bufValue3 = bufValue3.Substring(0, n2 - 1);
+                                        bufValue3 = bufValue3.Substring(0, charCount - 1);
                                         break;
                                     }
                                 }

@@ -282,10 +282,10 @@ namespace DRAVERIX.View
             string str = tB.Text;
             if (!string.IsNullOrEmpty(str))
             {
-                FrequencyHelper.Enum_Freq_Status isHam = FrequencyHelper.CheckFreqFormat(str, FrequencyHelper.minFreq, true, FrequencyHelper.maxFreq, false);
-                if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
+                FrequencyHelper.Enum_Freq_Status freqStatus = FrequencyHelper.CheckFreqFormat(str, FrequencyHelper.minFreq, true, FrequencyHelper.maxFreq, false);
+                if (freqStatus == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
                 {
-                    // Whatever AdjustFreq returns is reparsed with the invariant culture and fixed
+                    // Whatever AdjustFrequency returns is reparsed with the invariant culture and fixed
                     // at five decimals, so 400.125 is shown as "400.12500".
                     str = FrequencyHelper.AdjustFrequency(str, 10);
                     str = Math.Round(Convert.ToDouble(str, CultureInfo.InvariantCulture), 5).ToString("0.00000", CultureInfo.InvariantCulture);
@@ -299,7 +299,7 @@ namespace DRAVERIX.View
                     if (tB.Name.Equals("tB_VFOB_RxFreq")) cbB_VFOB_FreqBand.SelectedIndex = idxFreqBand;
                     if (tB.Name.Equals("tB_VFOC_RxFreq")) cbB_VFOC_FreqBand.SelectedIndex = idxFreqBand;
                 }
-                else if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
+                else if (freqStatus == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
                 {
                     // 0x0804 and 0x0404 are the Windows LCIDs for Simplified and Traditional
                     // Chinese; any other value falls back to English.
@@ -480,8 +480,8 @@ namespace DRAVERIX.View
             {
                 // The range comes from minOffsetFreq and maxOffsetFreq, which the error text below
                 // also shows, so changing them updates both.
-                FrequencyHelper.Enum_Freq_Status isHam = FrequencyHelper.CheckFreqFormat(str, minOffsetFreq, true, maxOffsetFreq, false);
-                if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
+                FrequencyHelper.Enum_Freq_Status freqStatus = FrequencyHelper.CheckFreqFormat(str, minOffsetFreq, true, maxOffsetFreq, false);
+                if (freqStatus == FrequencyHelper.Enum_Freq_Status.FREQ_OK)
                 {
                     // The result is fixed at four decimals with the integer part padded to three
                     // digits: 5 becomes "005.0000" and 0.6 becomes "000.6000". Values of 1000 or
@@ -490,7 +490,7 @@ namespace DRAVERIX.View
                     str = Math.Round(Convert.ToDouble(str, CultureInfo.InvariantCulture), 4).ToString("000.0000", CultureInfo.InvariantCulture);
                     tB.Text = str;
                 }
-                else if (isHam == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
+                else if (freqStatus == FrequencyHelper.Enum_Freq_Status.FREQ_OUT_RANGE)
                 {
                     if (FormMain.curUiLCID == 0x0804)
                     {
