@@ -104,79 +104,79 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 cbB_AprsSwitch, "SelectedIndex",
                 bufData, "CbB_AprsSwitch",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_GpsSwitch, "SelectedIndex",
                 bufData, "CbB_GpsSwitch",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_LatitudeLongitudeUnit, "SelectedIndex",
                 bufData, "CbB_LatitudeLongitudeUnit",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_SpeedUnit, "SelectedIndex",
                 bufData, "CbB_SpeedUnit",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_DistanceUnit, "SelectedIndex",
                 bufData, "CbB_DistanceUnit",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AltitudeUnit, "SelectedIndex",
                 bufData, "CbB_AltitudeUnit",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_TimeZone, "SelectedIndex",
                 bufData, "CbB_TimeZone",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_NorthSouthLatitude, "SelectedIndex",
                 bufData, "CbB_NorthSouthLatitude",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 nUD_LatitudeDegree, "Value",
                 bufData, "NUD_LatitudeDegree",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 nUD_LatitudeMinute, "Value",
                 bufData, "NUD_LatitudeMinute",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 nUD_LatitudeSecond, "Value",
                 bufData, "NUD_LatitudeSecond",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_EastWestLongitude, "SelectedIndex",
                 bufData, "CbB_EastWestLongitude",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 nUD_LongitudeDegree, "Value",
                 bufData, "NUD_LongitudeDegree",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 nUD_LongitudeMinute, "Value",
                 bufData, "NUD_LongitudeMinute",
-                (int)0);
+                0);
 
             // This is the last coordinate binding. The normalising call below must stay after it,
             // so that it reads the freshly loaded degree, minute, second and hemisphere values.
             TryToBingdingControl(
                 nUD_LongitudeSecond, "Value",
                 bufData, "NUD_LongitudeSecond",
-                (int)0);
+                0);
 
             // 主动更新纬度经度文本
             nUD_LatitudeLongitude_Leave(null, null);
@@ -184,7 +184,7 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 nUD_Altitude, "Value",
                 bufData, "NUD_Altitude",
-                (int)0);
+                0);
 
             // Text fields fall back to "" when the stored value cannot be applied.
             TryToBingdingControl(
@@ -195,92 +195,92 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 cbB_SSID, "SelectedIndex",
                 bufData, "CbB_SSID",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_RoutingSelect, "SelectedIndex",
                 bufData, "CbB_RoutingSelect",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_SiteType, "SelectedIndex",
                 bufData, "CbB_SiteType",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_RadioSymbol, "SelectedIndex",
                 bufData, "CbB_RadioSymbol",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_UserDefinedIcon, "SelectedIndex",
                 bufData, "CbB_UserDefinedIcon",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsWorkingCH, "SelectedIndex",
                 bufData, "CbB_AprsWorkingCH",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsPriority, "SelectedIndex",
                 bufData, "CbB_AprsPriority",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_DataTxDelay, "SelectedIndex",
                 bufData, "CbB_DataTxDelay",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsCHMute, "SelectedIndex",
                 bufData, "CbB_AprsCHMute",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsDecodePromptTone, "SelectedIndex",
                 bufData, "CbB_AprsDecodePromptTone",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsRxAutoPopUp, "SelectedIndex",
                 bufData, "CbB_AprsRxAutoPopUp",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_BeaconTxType, "SelectedIndex",
                 bufData, "CbB_BeaconTxType",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_TimedBeaconTime, "SelectedIndex",
                 bufData, "CbB_TimedBeaconTime",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_MicEType, "SelectedIndex",
                 bufData, "CbB_MicEType",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_TncDataType, "SelectedIndex",
                 bufData, "CbB_TncDataType",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsForwardChannel, "SelectedIndex",
                 bufData, "CbB_AprsForwardChannel",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsForwardRouting, "SelectedIndex",
                 bufData, "CbB_AprsForwardRouting",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_AprsWaitForward, "SelectedIndex",
                 bufData, "CbB_AprsWaitForward",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 tB_CustomRoutingOne, "Text",
@@ -290,7 +290,7 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 cbB_CustomRoutingOneSSID, "SelectedIndex",
                 bufData, "CbB_CustomRoutingOneSSID",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 tB_CustomRoutingTwo, "Text",
@@ -300,12 +300,12 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 cbB_CustomRoutingTwoSSID, "SelectedIndex",
                 bufData, "CbB_CustomRoutingTwoSSID",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_SendCustomMessages, "SelectedIndex",
                 bufData, "CbB_SendCustomMessages",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 tB_CustomMessages, "Text",
@@ -315,12 +315,12 @@ namespace DRAVERIX.View
             TryToBingdingControl(
                 cbB_AprsTxDataReporting, "SelectedIndex",
                 bufData, "CbB_AprsTxDataReporting",
-                (int)0);
+                0);
 
             TryToBingdingControl(
                 cbB_BeaconPopUpTime, "SelectedIndex",
                 bufData, "CbB_BeaconPopUpTime",
-                (int)0);
+                0);
 
             #endregion
         }
@@ -607,8 +607,7 @@ namespace DRAVERIX.View
 
             string[] arr = bufLatitudeLongitude.Split('/');
 
-            string tempLatitude = arr[0];
-            Match mLatitude = Regex.Match(tempLatitude, @"^(\d+)°(\d+)′(\d+)″([NS])$");
+            Match mLatitude = Regex.Match(arr[0], @"^(\d+)°(\d+)′(\d+)″([NS])$");
             // Writing the Values goes back through the OnPropertyChanged bindings, so a normalised
             // coordinate is also stored in the data object.
             this.nUD_LatitudeDegree.Value = decimal.Parse(mLatitude.Groups[1].Value);
@@ -617,8 +616,7 @@ namespace DRAVERIX.View
             // Index 0 is N and 1 is S, so the item order of cbB_NorthSouthLatitude must match.
             this.cbB_NorthSouthLatitude.SelectedIndex = (mLatitude.Groups[4].Value == "N" ? 0 : 1);
 
-            string tempLongitude = arr[1];
-            Match mLongitude = Regex.Match(tempLongitude, @"^(\d+)°(\d+)′(\d+)″([WE])$");
+            Match mLongitude = Regex.Match(arr[1], @"^(\d+)°(\d+)′(\d+)″([WE])$");
             this.nUD_LongitudeDegree.Value = decimal.Parse(mLongitude.Groups[1].Value);
             this.nUD_LongitudeMinute.Value = decimal.Parse(mLongitude.Groups[2].Value);
             this.nUD_LongitudeSecond.Value = decimal.Parse(mLongitude.Groups[3].Value);
@@ -657,21 +655,21 @@ namespace DRAVERIX.View
                 // Input must have exactly one '/', giving a latitude half and a longitude half.
                 if (arr.Length == 2)
                 {
-                    string cLatitudeLongitude = arr[0]?.Trim();
+                    string strLatitude = arr[0]?.Trim();
                     // Latitude passes when the degrees are 0–89 with minutes and seconds 0–59
                     // (leading zeros allowed, e.g. "05"). It also passes when the value is exactly
                     // 90 with zero minutes and seconds. The hemisphere letter is checked without
                     // regard to case.
-                    bool boolLatitude = Regex.IsMatch(cLatitudeLongitude,
+                    bool boolLatitude = Regex.IsMatch(strLatitude,
                         @"^((([1-8]?[0-9])°([0-5]?[0-9])′([0-5]?[0-9])″)|(90°[0]?0′[0]?0″))([NS])$",
                         RegexOptions.IgnoreCase);
 
 
-                    string CallSign = arr[1]?.Trim();
-                    // Despite its name, this variable holds the longitude half. The pattern
+                    string strLongitude = arr[1]?.Trim();
+                    // This variable holds the longitude half. The pattern
                     // accepts degrees 0–179 with minutes and seconds 0–59, or exactly 180 with
                     // zero minutes and seconds.
-                    bool boolLongitude = Regex.IsMatch(CallSign,
+                    bool boolLongitude = Regex.IsMatch(strLongitude,
                         @"^((((1[0-7][0-9]|[0-9]?[0-9])°([0-5]?[0-9])′([0-5]?[0-9])″))|(180°[0]?0′[0]?0″))([WE])$",
                         RegexOptions.IgnoreCase);
 
@@ -894,8 +892,7 @@ namespace DRAVERIX.View
             if (!string.IsNullOrEmpty(bufStr))
             {
                 int StringLength = 0, i = 0;    // 统计变量
-                string bufStr1 = bufStr;
-                foreach (Char c in bufStr1)
+                foreach (Char c in bufStr)
                 {
                     // Characters in U+4E00–U+9FFF count as 2 and all others as 1, against a limit
                     // of 40. Example: 15 Han characters (30) plus 10 Latin letters (10) make
