@@ -84,27 +84,25 @@ namespace DRAVERIX.View
         private void btn_OpenPic_Click(Object sender, EventArgs e)
         {
             // 파일 오픈
-            OpenFileDialog OpenFileDialog = new OpenFileDialog();
+            OpenFileDialog openFileDialog = new OpenFileDialog();
 
-            OpenFileDialog.Filter = "bmp file(*.bmp)|*.bmp";
+            openFileDialog.Filter = "bmp file(*.bmp)|*.bmp";
 
-            if (OpenFileDialog.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     // 파일 속성 체크 및 읽기전용 속성 해제
-                    FileAttributes attributes = File.GetAttributes(OpenFileDialog.FileName);
+                    FileAttributes attributes = File.GetAttributes(openFileDialog.FileName);
                     // This clears the read-only flag on the file itself, and the change stays on
                     // disk after the form closes.
                     if ((attributes & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                     {
                         attributes = attributes & ~FileAttributes.ReadOnly;
-                        File.SetAttributes(OpenFileDialog.FileName, attributes);
+                        File.SetAttributes(openFileDialog.FileName, attributes);
                     }
 
-                    String s_ImagePath = OpenFileDialog.FileName;
-
-                    Image image = Image.FromFile(s_ImagePath);
+                    Image image = Image.FromFile(openFileDialog.FileName);
 
                     // The required size is the PictureBox's own size from the designer resources;
                     // resizing that control changes which images are accepted.
@@ -180,7 +178,7 @@ namespace DRAVERIX.View
             }
         }
 
-        private delegate void degHandleResult(Boolean result);
+        private delegate void delHandleResult(Boolean result);
         private void ProgressUpdate_ComInfo(Object sender, ComInfoEventArgs e)
         {
             // This runs on the worker thread; Invoke blocks it until the UI thread has set the
@@ -337,7 +335,7 @@ namespace DRAVERIX.View
             Boolean result = Operation.Doit();
             // Invoke waits for Task_CommunicationResult, which ends by aborting this thread, so
             // the worker never returns from this call.
-            this.Invoke(new degHandleResult(this.Task_CommunicationResult), result);
+            this.Invoke(new delHandleResult(this.Task_CommunicationResult), result);
         }
 
         private void Task_CommunicationResult(Boolean result)
@@ -397,8 +395,7 @@ namespace DRAVERIX.View
                     // Task_CommunicationResult then resumes and aborts it.
                     threadCommunication.Suspend();
                 }
-                Boolean result = false;
-                Task_CommunicationResult(result);
+                Task_CommunicationResult(false);
             }
         }
 

@@ -130,10 +130,9 @@ namespace DRAVERIX.View
                 {
                     threadProgress.Suspend();
                 }
-                OPERATION_RESULT flag = OPERATION_RESULT.MANCANC;
                 // This is already on the UI thread, so Invoke runs the handler at once; the
                 // handler then resumes and aborts the frozen threads.
-                this.Invoke(new getRWDataResult(HandleRWDataResult), new object[] { flag });
+                this.Invoke(new getRWDataResult(HandleRWDataResult), new object[] { OPERATION_RESULT.MANCANC });
             }
         }
 
