@@ -62,8 +62,8 @@ namespace Costura
 
             if (fullName.EndsWith(".compressed"))
             {
-                using (var gzip = currentAssembly.GetManifestResourceStream(fullName))
-                using (var deflate = new DeflateStream(gzip, CompressionMode.Decompress))
+                using (var resourceStream = currentAssembly.GetManifestResourceStream(fullName))
+                using (var deflate = new DeflateStream(resourceStream, CompressionMode.Decompress))
                 {
                     // The data is copied into memory so the returned stream outlives the resource
                     // and deflate streams disposed below.
