@@ -7,10 +7,23 @@ cd "$(dirname "$0")"
 # Mono opens a pseudo-terminal as a serial port only with this shim (see stubs/ptyshim).
 gcc -shared -fPIC -o stubs/ptyshim/ptyshim.so stubs/ptyshim/ptyshim.c -ldl
 export LD_PRELOAD="$PWD/stubs/ptyshim/ptyshim.so"
+# Xvfb resets when its last client leaves; a client that connects during the reset cannot open the
+# display, and Mono's first connection is such a short one.
+xvfb_args="-screen 0 1280x1024x24 -noreset"
 
 case "${1:-}" in
 test)
-    xvfb-run -a dotnet test tests/DRAVERIX.Tests
+    # Mono's native drawing libraries now and then corrupt their heap and take the test host down
+    # (seen as "Test host process crashed", or as a hang that --blame-hang ends). Such a run is
+    # repeated once; a failing test is not.
+    log=$(mktemp)
+    trap 'rm -f "$log"' EXIT
+    for attempt in 1 2; do
+        xvfb-run -a -s "$xvfb_args" dotnet test tests/DRAVERIX.Tests \
+            --blame-hang-timeout 90s --blame-hang-dump-type none 2>&1 | tee "$log" && exit 0
+        grep -q "Test host process crashed" "$log" && [ "$attempt" = 1 ] || exit 1
+        echo "The test host crashed; the tests run once more." >&2
+    done
     ;;
 start)
     # Building the stand-in builds the program it references too.
@@ -26,7 +39,7 @@ start)
     if [ -n "${DISPLAY:-}" ]; then
         mono out/DRAVERIX.exe
     else
-        xvfb-run -a -s "-screen 0 1280x1024x24" mono out/DRAVERIX.exe
+        xvfb-run -a -s "$xvfb_args" mono out/DRAVERIX.exe
     fi
     ;;
 *)
